@@ -32,263 +32,266 @@ internal unsafe partial class Module1
     /// ThisCall passes the first pointer argument as the C++ object, so each of these MSVCP
     /// bindings takes the object it acts on first.
     /// </summary>
-    [DllImport("MSVCP140.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MSVCP140.dll", EntryPoint = "ExceptionDestruct", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ExceptionDestruct(std.exception* exception);
 
-    [DllImport("MSVCP140.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MSVCP140.dll", EntryPoint = "ExceptionConstruct", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern std.exception* ExceptionConstruct(std.exception* exception, std.exception* other);
 
-    [DllImport("MSVCP140.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MSVCP140.dll", EntryPoint = "StringDestruct", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void StringDestruct(std.ay* text);
 
-    [DllImport("MSVCP140.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MSVCP140.dll", EntryPoint = "OperatorDeleteArray", SetLastError=true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void OperatorDeleteArray(void* memory);
 
-    [DllImport("MSVCP140.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MSVCP140.dll", EntryPoint = "StringCStr", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern sbyte* StringCStr(std.ay* text);
 
-    [DllImport("MSVCP140.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MSVCP140.dll", EntryPoint = "StringConstruct", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern std.ay* StringConstruct(std.ay* text, std.ay* other);
 
-    [DllImport("CORECRT.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("CORECRT.dll", EntryPoint = "delete", SetLastError=true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void delete(void* memory);
 
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
+    [DllImport("MSVCP140.dll", EntryPoint = "OperatorNew", CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity]
     public static extern void* OperatorNew(uint size);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageConstruct", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern Magick.Image* ImageConstruct(Magick.Image* image, Magick.Image* other);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageRotate", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageRotate(Magick.Image* image, double value);
 
     /// <summary>
     /// Converts a wide string into the destination buffer. The converted count comes back through
     /// the first pointer.
     /// </summary>
-    [DllImport("MSVCP140.dll", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MSVCP140.dll", EntryPoint = "wcstombs_s", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern int wcstombs_s(uint* converted, sbyte* destination, uint destinationSize, char* source, uint count);
 
-    [DllImport("CORECRT.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("CORECRT.dll", EntryPoint = "free", SetLastError=true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void free(void* memory);
 
-    [DllImport("libhpdfs.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libhpdfs.dll", EntryPoint = "HPDF_New", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    public static extern void* HPDF_New(void* errorHandler, void* userData);
+
+    [DllImport("libhpdfs.dll", EntryPoint = "HPDF_Free", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void HPDF_Free(void* pdf);
 
-    [DllImport("libhpdfs.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libhpdfs.dll", EntryPoint = "HPDF_SaveToFile", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern uint HPDF_SaveToFile(void* pdf, sbyte* fileName);
 
-    [DllImport("libhpdfs.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libhpdfs.dll", EntryPoint = "HPDF_Page_DrawImage", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern uint HPDF_Page_DrawImage(void* page, void* image, float x, float y, float width, float height);
 
-    [DllImport("libhpdfs.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libhpdfs.dll", EntryPoint = "HPDF_Page_SetLineWidth", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern uint HPDF_Page_SetLineWidth(void* page, float lineWidth);
 
-    [DllImport("libhpdfs.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libhpdfs.dll", EntryPoint = "HPDF_SetOpenAction", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern uint HPDF_SetOpenAction(void* pdf, void* destination);
 
-    [DllImport("libhpdfs.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libhpdfs.dll", EntryPoint = "HPDF_Page_GetHeight", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern float HPDF_Page_GetHeight(void* page);
 
-    [DllImport("libhpdfs.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libhpdfs.dll", EntryPoint = "HPDF_Destination_SetXYZ", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern uint HPDF_Destination_SetXYZ(void* destination, float left, float top, float zoom);
 
-    [DllImport("libhpdfs.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libhpdfs.dll", EntryPoint = "HPDF_Page_CreateDestination", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void* HPDF_Page_CreateDestination(void* page);
 
-    [DllImport("libhpdfs.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libhpdfs.dll", EntryPoint = "HPDF_Page_SetHeight", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern uint HPDF_Page_SetHeight(void* page, float value);
 
-    [DllImport("libhpdfs.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libhpdfs.dll", EntryPoint = "HPDF_Page_SetWidth", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern uint HPDF_Page_SetWidth(void* page, float value);
 
-    [DllImport("libhpdfs.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libhpdfs.dll", EntryPoint = "HPDF_Image_GetHeight", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern uint HPDF_Image_GetHeight(void* image);
 
-    [DllImport("libhpdfs.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libhpdfs.dll", EntryPoint = "HPDF_Image_GetWidth", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern uint HPDF_Image_GetWidth(void* image);
 
-    [DllImport("libhpdfs.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libhpdfs.dll", EntryPoint = "HPDF_LoadJpegImageFromFile", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void* HPDF_LoadJpegImageFromFile(void* pdf, sbyte* fileName);
 
-    [DllImport("libhpdfs.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libhpdfs.dll", EntryPoint = "HPDF_Page_SetRGBFill", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern uint HPDF_Page_SetRGBFill(void* page, float red, float green, float blue);
 
-    [DllImport("libhpdfs.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libhpdfs.dll", EntryPoint = "HPDF_AddPage", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void* HPDF_AddPage(void* pdf);
 
-    [DllImport("libhpdfs.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libhpdfs.dll", EntryPoint = "HPDF_GetFont", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void* HPDF_GetFont(void* pdf, sbyte* fontName, sbyte* encodingName);
 
-    [DllImport("libhpdfs.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("libhpdfs.dll", EntryPoint = "HPDF_SetCompressionMode", SetLastError=true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern uint HPDF_SetCompressionMode(void* pdf, uint mode);
 
-    [DllImport("CORECRT.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("CORECRT.dll", EntryPoint = "malloc", SetLastError=true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void* malloc(uint size);
 
-    [DllImport("MSVCP140.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageRead", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageRead(Magick.Image* image, std.ay* fileName);
 
-    [DllImport("MSVCP140.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageWrite", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageWrite(Magick.Image* image, std.ay* fileName);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageDestruct", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageDestruct(Magick.Image* image);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageConstruct_2", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern Magick.Image* ImageConstruct(Magick.Image* image);
 
-    [DllImport("MSVCP140.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MSVCP140.dll", EntryPoint = "StringConstruct_2", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern std.ay* StringConstruct(std.ay* text);
 
-    [DllImport("CORECRT.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("CORECRT.dll", EntryPoint = "exit", SetLastError=true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void exit(int code);
 
-    [DllImport("MSVCP140.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MSVCP140.dll", EntryPoint = "StringAssign", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern std.ay* StringAssign(std.ay* text, sbyte* value);
 
-    [DllImport("MSVCP140.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MSVCP140.dll", EntryPoint = "StringAssign_2", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern std.ay* StringAssign(std.ay* text, std.ay* value);
 
-    [DllImport("MSVCP140.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MSVCP140.dll", EntryPoint = "StringConstruct_3", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern std.ay* StringConstruct(std.ay* text, sbyte* value);
 
-    [DllImport("MSVCP140.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MSVCP140.dll", EntryPoint = "ColorEquals", SetLastError=true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern int ColorEquals(Magick.Color* left, Magick.Color* right);
 
-    [DllImport("CORECRT.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("CORECRT.dll", EntryPoint = "ColorNotEquals", SetLastError=true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern int ColorNotEquals(Magick.Color* left, Magick.Color* right);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageResize", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageResize(Magick.Image* image, Magick.Geometry* geometry);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageSetResolutionUnits", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageSetResolutionUnits(Magick.Image* image, MagickLib.ResolutionType units);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageConvolve", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageConvolve(Magick.Image* image, uint order, double* kernel);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageThreshold", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageThreshold(Magick.Image* image, double threshold);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageLevel", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageLevel(Magick.Image* image, double first, double second, double third);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageEdge", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageEdge(Magick.Image* image, double value);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ColorToPixelPacket", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern MagickLib._PixelPacket* ColorToPixelPacket(Magick.Color* color, MagickLib._PixelPacket* packet);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ColorConstruct", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern Magick.Color* ColorConstruct(Magick.Color* color, MagickLib._PixelPacket* packet);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ColorGrayDestruct", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ColorGrayDestruct(Magick.ColorGray* color);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ColorGrayConstruct", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern Magick.ColorGray* ColorGrayConstruct(Magick.ColorGray* color, double shade);
 
-    [DllImport("MSVCP140.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MSVCP140.dll", EntryPoint = "ColorLess", SetLastError=true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern int ColorLess(Magick.Color* left, Magick.Color* right);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageNormalize", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageNormalize(Magick.Image* image);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageBlur", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageBlur(Magick.Image* image, double radius, double sigma);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageReduceNoise", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageReduceNoise(Magick.Image* image, double order);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageSetType", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageSetType(Magick.Image* image, MagickLib.ImageType type);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageComposite", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageComposite(Magick.Image* image, Magick.Image* other, int x, int y, MagickLib.CompositeOperator compose);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageCrop", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageCrop(Magick.Image* image, Magick.Geometry* geometry);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageSyncPixels", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageSyncPixels(Magick.Image* image);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageGetPixels", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern MagickLib._PixelPacket* ImageGetPixels(Magick.Image* image, int x, int y, uint columns, uint rows);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageModify", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageModify(Magick.Image* image);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "GeometryConstruct", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern Magick.Geometry* GeometryConstruct(Magick.Geometry* geometry, sbyte* text);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageConstruct_3", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern Magick.Image* ImageConstruct(Magick.Image* image, Magick.Geometry* size, Magick.Color* color);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageComposite_2", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageComposite(Magick.Image* image, Magick.Image* other, MagickLib.GravityType gravity, MagickLib.CompositeOperator compose);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageExtent", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageExtent(Magick.Image* image, Magick.Geometry* geometry);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageTrim", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageTrim(Magick.Image* image);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ColorDestruct", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ColorDestruct(Magick.Color* color);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ColorConstruct_2", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern Magick.Color* ColorConstruct(Magick.Color* color, byte red, byte green, byte blue);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageScale", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageScale(Magick.Image* image, Magick.Geometry* geometry);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "GeometrySetAspect", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void GeometrySetAspect(Magick.Geometry* geometry, [MarshalAs(UnmanagedType.U1)] bool value);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageAssign", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern Magick.Image* ImageAssign(Magick.Image* image, Magick.Image* other);
 
-    [DllImport("MDLL.dll", EntryPoint="", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ColorRgbDestruct", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ColorRgbDestruct(Magick.ColorRGB* color);
 
-    [DllImport("MDLL.dll", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ColorRgbConstruct", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern Magick.ColorRGB* ColorRgbConstruct(Magick.ColorRGB* color, double red, double green, double blue);
 
-    [DllImport("MDLL.dll", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageSetBackgroundColor", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageSetBackgroundColor(Magick.Image* image, Magick.Color* color);
 
-    [DllImport("MDLL.dll", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageSample", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageSample(Magick.Image* image, Magick.Geometry* geometry);
 
-    [DllImport("MDLL.dll", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageChop", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageChop(Magick.Image* image, Magick.Geometry* geometry);
 
-    [DllImport("MDLL.dll", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "GeometryConstruct_2", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern Magick.Geometry* GeometryConstruct(Magick.Geometry* geometry, uint width, uint height, uint xOffset, uint yOffset, [MarshalAs(UnmanagedType.U1)] bool xNegative, [MarshalAs(UnmanagedType.U1)] bool yNegative);
 
-    [DllImport("MDLL.dll", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "GeometryConstruct_3", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern Magick.Geometry* GeometryConstruct(Magick.Geometry* geometry, Magick.Geometry* other);
 
-    [DllImport("MDLL.dll", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "GeometryDestruct", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void GeometryDestruct(Magick.Geometry* geometry);
 
-    [DllImport("MDLL.dll", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "GeometryConstruct_4", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern Magick.Geometry* GeometryConstruct(Magick.Geometry* geometry);
 
-    [DllImport("MDLL.dll", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageColumns", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern uint ImageColumns(Magick.Image* image);
 
-    [DllImport("MDLL.dll", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("MDLL.dll", EntryPoint = "ImageRows", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern uint ImageRows(Magick.Image* image);
 
-    [DllImport("msvcp140.dll", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("msvcp140.dll", EntryPoint = "ContainerCopy", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern std.az* ContainerCopy(std.az* target, std.az* source);
 
-    [DllImport("msvcp140.dll", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("msvcp140.dll", EntryPoint = "ContainerCopy_2", SetLastError = true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern std.aq* ContainerCopy(std.aq* target, std.aq* source);
 
-    [DllImport("kernel32.dll", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
+    [DllImport("kernel32.dll", EntryPoint = "Sleep", SetLastError = true, CallingConvention = CallingConvention.StdCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void Sleep(uint milliseconds);
 }
 internal partial class Module1
@@ -764,7 +767,7 @@ internal partial class Module1
     /// drag and drop and common dialogs.
     /// </summary>
     [STAThread]
-    internal static int main()
+    internal static int Main()
     {
         // Visual styles and text rendering must be set before any window is created, so both calls
         // come before Run.

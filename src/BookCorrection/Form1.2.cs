@@ -8,15 +8,6 @@ using System.Text;
 using System.Security;
 using System.Collections.Generic;
 
-using ScalablePictureBoxControl;
-
-using Snapter.Preprocessing.BookBoundariesDetection;
-using Snapter.Preprocessing.Correction;
-using Snapter.Preprocessing.DistortionCorrection;
-using Snapter.Preprocessing.Enhancement;
-using Snapter.Preprocessing.EnhancementIO;
-using Snapter.Preprocessing;
-using Snapter.Preprocessing.Structures;
 
 namespace BookCorrection
 {

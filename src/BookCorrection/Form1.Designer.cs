@@ -3,7 +3,6 @@ using System.Text;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ATI;
 using QAlbum;
 using Microsoft.Win32;
 using System.Media;
@@ -518,7 +517,7 @@ namespace BookCorrection
             this.toolStripMenuSaveAs.BackgroundImage = null;
             this.toolStripMenuSaveAs.Name = "toolStripMenuSaveAs";
             this.toolStripMenuSaveAs.ShortcutKeyDisplayString = null;
-            this.toolStripMenuSaveAs.Click += new System.EventHandler(this.contextMenuStripOut_saveas);
+            this.toolStripMenuSaveAs.Click += new System.EventHandler(this.toolStripMenuSaveAs_Click);
             // 
             // toolStripMenuSaveAll
             // 

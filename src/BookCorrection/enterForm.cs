@@ -459,6 +459,15 @@ namespace BookCorrection
             System.Diagnostics.Process.Start("http://www.vendor.example/cart/directpaypal.php?soft_id=5&type=0");
         }
 
+        /// <summary>
+        /// Wired to buttonBuyUpgrade; opens the upgrade page with this copy's serial, as Form1's
+        /// upgrade item does.
+        /// </summary>
+        private void buttonBuyUpgrade_Click(object sender, System.EventArgs e)
+        {
+            System.Diagnostics.Process.Start("http://www.vendor.example/upgrade_snapter.php?soft_id=5&code=" + seri);
+        }
+
         private void buyUp_mouseEnter(object sender, System.EventArgs e)
         {
 
