@@ -57,8 +57,9 @@ static Image *to_gm(Img *i, ExceptionInfo *exc)
 #define INPLACE(call) do { ExceptionInfo exc; Image *gm = to_gm(*self, &exc); \
     call; take(self, gm); DestroyExceptionInfo(&exc); } while (0)
 
-Img **ImageConstruct(Img **self) { *self = img_new(0, 0); return self; }
-Img **ImageConstruct_2(Img **self, Img **other) { *self = *other; (*self)->refs++; return self; }
+/* The overloads are numbered in Module1's order: copy, empty, size and colour. */
+Img **ImageConstruct(Img **self, Img **other) { *self = *other; (*self)->refs++; return self; }
+Img **ImageConstruct_2(Img **self) { *self = img_new(0, 0); return self; }
 
 Img **ImageConstruct_3(Img **self, Geometry *size, Color *color)
 {

@@ -7,7 +7,8 @@
 #include <string.h>
 #include <unistd.h>
 
-char **StringConstruct(char **text) { *text = strdup(""); return text; }
+/* StringConstruct_2 is the empty-string overload, in Module1's numbering. */
+char **StringConstruct_2(char **text) { *text = strdup(""); return text; }
 
 char **StringAssign(char **text, const char *value)
 {
