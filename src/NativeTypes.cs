@@ -107,6 +107,7 @@ internal unsafe struct ImageSnap
     [FieldOffset(68)] public byte split;
     [FieldOffset(69)] public byte flat;
     [FieldOffset(70)] public byte skew;
+    [FieldOffset(71)] public byte crop;
     [FieldOffset(72)] public int jDeb;
     [FieldOffset(76)] public int jFin;
     [FieldOffset(80)] public int rows;

@@ -543,7 +543,7 @@ namespace BookCorrection
 			{
 				if(this.checkListBoxOut.Text!=""&&this.checkListBoxOut.SelectedIndex>=0)
 				{	  
-					string transfert=myDocDirectory+@"\"+this.checkListBoxOut.Items[this.checkListBoxOut.SelectedIndex].ToString();
+					string transfert=Path.Combine(myDocDirectory, this.checkListBoxOut.Items[this.checkListBoxOut.SelectedIndex].ToString());
 					// Image.FromFile keeps the file locked while the bitmap is shown, which is why
 					// the remove handler clears the picture before deleting.
 					scalablePictureBoxOut.Picture = (Bitmap)Image.FromFile(transfert);  		

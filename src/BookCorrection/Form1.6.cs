@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using QAlbum;
 
 namespace BookCorrection
 {
@@ -32,26 +33,216 @@ namespace BookCorrection
             days = Module1.GetExpireDay();
             serial = new string(Module1.GetSerialNumber());
             Marshal.FreeHGlobal(title);
+
+            // The command line: a project type (book, doc or card) and its files.
+            args = Environment.GetCommandLineArgs().Skip(1).ToArray();
+            string[] files = args.Skip(1).Select(Path.GetFullPath).ToArray();
+            if (files.Length != 0 && args[0] == "book") rightclick_Book(files);
+            if (files.Length != 0 && args[0] == "doc") rightclick_Doc(files);
+            if (files.Length != 0 && args[0] == "card") rightclick_Card(files);
         }
 
+        /// <summary>Copies the project and the options of the menus into the snap.</summary>
+        private unsafe void setOptions(ImageSnap* snap)
+        {
+            int focal;
+            snap->project = project;
+            snap->skew = (byte)(toolStripMenuSkew.Checked && project == 3 ? 1 : 0);
+            snap->flat = (byte)(documentIsFlatToolStripMenuItem1.Checked && project != 3 ? 1 : 0);
+            snap->split = (byte)(toolStripMenusplit.Checked && project == 3 ? 1 : 0);
+            snap->crop = (byte)(toolStripMenuCrop.Checked ? 1 : 0);
+            snap->quality = standardToolStripMenuItem.Checked ? 0 : betterQualitytakesLongerTimeToolStripMenuItem.Checked ? 1 : 2;
+            snap->focal = int.TryParse(toolStripComboBoxFocale.Text, out focal) ? focal : 3000;
+        }
+
+        /// <summary>Finds the page of one image and writes the image's .snp into the working folder.</summary>
+        private unsafe void findPage(string fileName)
+        {
+            ImageSnap* snap = Module1.NewSnap();
+            try
+            {
+                setOptions(snap);
+                Module1.ReadSnap(snap, fileName);
+                Module1.kj(snap);
+                double[][] curves = new double[4][];
+                double*[] tables = { snap->topL, snap->bottomL, snap->topR, snap->bottomR };
+                for (int k = 0; k < 4; k++)
+                {
+                    curves[k] = new double[7];
+                    for (int i = 0; i < 7; i++) curves[k][i] = tables[k][i];
+                }
+                ScalablePictureBox.WriteSnp(Path.Combine(myDocDirectory, Path.GetFileNameWithoutExtension(fileName) + ".snp"),
+                    project, snap->jDeb, snap->jFin, snap->columns, snap->fold, curves);
+            }
+            finally
+            {
+                Module1.FreeSnap(snap);
+            }
+        }
+
+        /// <summary>
+        /// The preview worker: finds the page of each queued image, writes its .snp and adds it to
+        /// the input list. An image that cannot be read gets the opening error and the others go on.
+        /// </summary>
         private void preview(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            throw new NotImplementedException();
+            for (int k = 0; k < listeImage.Count; k++)
+            {
+                if (worker.CancellationPending)
+                {
+                    e.Cancel = true;
+                    return;
+                }
+                string fileName = (string)listeImage[k];
+                try
+                {
+                    findPage(fileName);
+                    Invoke(new Action(() => addItemListIn(fileName)));
+                }
+                catch (Exception)
+                {
+                    Invoke(new Action(() => MessageBox.Show(this, "There was an error when opening the image.\nThe format of the image is not supported.", "Opening Error", MessageBoxButtons.OK, MessageBoxIcon.Hand)));
+                }
+                worker.ReportProgress((k + 1) * 100 / listeImage.Count);
+            }
         }
 
-        private void unfoldPages(BackgroundWorker worker, DoWorkEventArgs e)
+        /// <summary>
+        /// The unfold worker: flattens each checked input (kj then kl), applies the options, writes
+        /// the result into the working folder, lists and shows it. Cancel is checked between
+        /// images and between steps.
+        /// </summary>
+        private unsafe void unfoldPages(BackgroundWorker worker, DoWorkEventArgs e)
         {
-            throw new NotImplementedException();
+            string[] inputs = checkListBoxIn.CheckedItems.Cast<object>().Select(o => o.ToString()).ToArray();
+            for (int k = 0; k < inputs.Length; k++)
+            {
+                ImageSnap* snap = Module1.NewSnap();
+                try
+                {
+                    setOptions(snap);
+                    Module1.ReadSnap(snap, inputs[k]);
+                    worker.ReportProgress(10);
+                    if (worker.CancellationPending) { e.Cancel = true; return; }
+                    Module1.ProcessImage(snap);
+                    worker.ReportProgress(60);
+                    if (worker.CancellationPending) { e.Cancel = true; return; }
+                    string name = Path.GetFileNameWithoutExtension(inputs[k]) + "_flat";
+                    if (snap->project == 3 && snap->split == 0)
+                        Module1.JoinPages(snap);
+                    if (snap->project == 3 && snap->split != 0)
+                    {
+                        enhance(&snap->outLeft);
+                        enhance(&snap->outRight);
+                        Module1.ReadWrite(&snap->outLeft, Path.Combine(myDocDirectory, name + "_1.jpg"), true);
+                        Module1.ReadWrite(&snap->outRight, Path.Combine(myDocDirectory, name + "_2.jpg"), true);
+                        Invoke(new Action(() => { updateListOutLR(name + "_1.jpg", name + "_2.jpg"); drawOut(Path.Combine(myDocDirectory, name + "_1.jpg")); }));
+                    }
+                    else
+                    {
+                        enhance(&snap->outLeft);
+                        Module1.ReadWrite(&snap->outLeft, Path.Combine(myDocDirectory, name + ".jpg"), true);
+                        Invoke(new Action(() => { updateListOut(name + ".jpg"); drawOut(Path.Combine(myDocDirectory, name + ".jpg")); }));
+                    }
+                    bool_save = true;
+                    worker.ReportProgress(100);
+                    Invoke(new Action(() => progressBar2P.Value = Math.Min(k + 1, progressBar2P.Maximum)));
+                }
+                finally
+                {
+                    Module1.FreeSnap(snap);
+                }
+                if (worker.CancellationPending)
+                {
+                    e.Cancel = true;
+                    return;
+                }
+            }
+        }
+
+        /// <summary>Format, background, photometric enhancement, contrast and sharpening, as the
+        /// menus ask.</summary>
+        private unsafe void enhance(Magick.Image* image)
+        {
+            if (formatDoc > 0)
+            {
+                int width = (int)Module1.ImageColumns(image), height = (int)Module1.ImageRows(image);
+                double ratio = Math.Max(formatDoc, 1 / formatDoc);
+                if (width > height) width = (int)(height * ratio); else height = (int)(width * ratio);
+                Magick.Geometry size;
+                Module1.GeometryConstruct(&size, (uint)width, (uint)height, 0, 0, false, false);
+                Module1.GeometrySetAspect(&size, true);
+                Module1.ImageResize(image, &size);
+            }
+            ImageSnap* work = Module1.NewSnap();
+            work->rows = (int)Module1.ImageRows(image);
+            work->columns = (int)Module1.ImageColumns(image);
+            if (toolStripMenuBlack.Checked)
+            {
+                Module1.ImageAssign(&work->smooth, image);
+                Module1.FlattenBackground(work);
+                Module1.ImageAssign(image, &work->smooth);
+            }
+            if (!noEnhancementToolStripMenuItem.Checked)
+            {
+                Module1.ImageAssign(&work->source, image);
+                Module1.ImageAssign(&work->work, image);
+                if (automaticColorEnhancementdefaultToolStripMenuItem.Checked)
+                    Module1.FlattenBackgroundAll(work);
+                else if (grayscaleToolStripMenuItem.Checked)
+                    Module1.FlattenBackgroundGray(work);
+                if (!automaticColorEnhancementdefaultToolStripMenuItem.Checked)
+                    Module1.ImageSetType(&work->work, MagickLib.ImageType.GrayscaleType);
+                if (blackAndWhiteToolStripMenuItem.Checked)
+                    Module1.ImageThreshold(&work->work, 128.0);
+                Module1.ImageAssign(image, &work->work);
+            }
+            Module1.FreeSnap(work);
+            if (contrastEnhancementToolStripMenuItem.Checked)
+                Module1.ImageLevel(image, 30.0, 225.0, 1.0);
+            if (sharpeningEnhancementToolStripMenuItem.Checked)
+            {
+                double* kernel = stackalloc double[9] { 0, -1, 0, -1, 5, -1, 0, -1, 0 };
+                Module1.ImageConvolve(image, 3, kernel);
+            }
+        }
+
+        /// <summary>Turns the selected input by the angle through the image bindings into the
+        /// working folder, finds its page again and shows it.</summary>
+        private unsafe void rotateSelected(double degrees)
+        {
+            int index = checkListBoxIn.SelectedIndex;
+            if (index < 0)
+                return;
+            string fileName = checkListBoxIn.Items[index].ToString();
+            string turned = Path.Combine(myDocDirectory, Path.GetFileName(fileName));
+            ImageSnap* snap = Module1.NewSnap();
+            try
+            {
+                Module1.ReadSnap(snap, fileName);
+                Module1.ImageRotate(&snap->source, degrees);
+                Module1.ReadWrite(&snap->source, turned, true);
+            }
+            finally
+            {
+                Module1.FreeSnap(snap);
+            }
+            findPage(turned);
+            bool check = checkListBoxIn.GetItemChecked(index);
+            checkListBoxIn.Items[index] = turned;
+            checkListBoxIn.SetItemChecked(index, check);
+            checkListBoxIn.SetSelected(index, true);
+            drawIn(turned);
         }
 
         private void buttonRotatePlus_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            rotateSelected(90);
         }
 
         private void buttonRotateMoins_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            rotateSelected(-90);
         }
 
         private void toolStripMenuPDF_Click(object sender, EventArgs e)
