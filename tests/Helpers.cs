@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.IO;
 using System.Reflection;
 using BookCorrection;
 
@@ -27,6 +29,60 @@ namespace BookCorrection.Tests
             {
                 throw e.InnerException;
             }
+        }
+
+        /// <summary>
+        /// A photo of a light page on a dark background: the page spans columns 80-720 of an
+        /// 800x600 image; a book's top border dips 30 px towards the fold at column 400 and its
+        /// bottom border rises as much, with text lines that follow them; a document is flat.
+        /// </summary>
+        internal static string MadePage(bool book, string name = null)
+        {
+            Bitmap photo = new Bitmap(800, 600);
+            using (Graphics g = Graphics.FromImage(photo))
+                g.Clear(Color.FromArgb(30, 30, 30));
+            for (int x = 80; x <= 720; x++)
+            {
+                double bow = book ? Math.Pow(Math.Max(0, 1 - Math.Abs(x - 400) / 320.0), 2) : 0;
+                double top = 80 + 30 * bow, bottom = 540 - 30 * bow;
+                for (int y = (int)Math.Round(top); y <= (int)Math.Round(bottom); y++)
+                    photo.SetPixel(x, y, Color.FromArgb(225, 225, 225));
+                if (Math.Abs(x - 400) < 15 && book || x < 110 || x > 690)
+                    continue;
+                for (int k = 0; k < 12; k++)
+                {
+                    int y = (int)Math.Round(top + (0.1 + 0.8 * k / 11) * (bottom - top));
+                    for (int d = -1; d <= 1; d++)
+                        photo.SetPixel(x, y + d, Color.FromArgb(40, 40, 40));
+                }
+            }
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string path = Path.Combine(dir, (name ?? (book ? "book" : "doc")) + ".png");
+            photo.Save(path, System.Drawing.Imaging.ImageFormat.Png);
+            return path;
+        }
+
+        /// <summary>Runs the message loop until the worker has finished.</summary>
+        internal static void Wait(this Form1 form, string worker)
+        {
+            System.ComponentModel.BackgroundWorker w = form.Field<System.ComponentModel.BackgroundWorker>(worker);
+            DateTime end = DateTime.Now.AddSeconds(60);
+            do
+                System.Windows.Forms.Application.DoEvents();
+            while ((w.IsBusy || DateTime.Now < end.AddSeconds(-59.7)) && DateTime.Now < end);
+            for (int k = 0; k < 20; k++) System.Windows.Forms.Application.DoEvents();
+        }
+
+        /// <summary>A shown Form1 with the images opened as a book (3) or document (1) project, by
+        /// the command line's way in, and their preview done.</summary>
+        internal static Form1 Opened(int project, params string[] files)
+        {
+            Form1 form = Started();
+            form.Show();
+            form.Call(project == 3 ? "rightclick_Book" : "rightclick_Doc", new object[] { files });
+            form.Wait("backgroundWorkerPreview");
+            return form;
         }
 
         /// <summary>A Form1 started as Main starts it, with its Load run.</summary>
