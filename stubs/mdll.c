@@ -11,13 +11,14 @@
 #include <magick/api.h>
 
 typedef struct { int refs; unsigned long w, h; unsigned char *px; } Img;
-typedef struct { unsigned long w, h, x, y; unsigned char xneg, yneg, aspect; } Geometry;
+typedef struct { unsigned w, h, x, y; unsigned char xneg, yneg, aspect; } Geometry; /* fits Magick.Geometry (32 bytes) */
 typedef struct { unsigned char b, g, r, a; } Color;
 
 static void init(void)
 {
     static int done;
-    if (!done) { InitializeMagick(NULL); done = 1; }
+    /* One thread: OpenMP workers inside the Mono process are not needed for these sizes. */
+    if (!done) { InitializeMagick(NULL); SetMagickResourceLimit(ThreadsResource, 1); done = 1; }
 }
 
 static Img *img_new(unsigned long w, unsigned long h)

@@ -79,17 +79,19 @@ namespace BookCorrection.Tests
         internal static Form1 Opened(int project, params string[] files)
         {
             Form1 form = Started();
-            form.Show();
             form.Call(project == 3 ? "rightclick_Book" : "rightclick_Doc", new object[] { files });
             form.Wait("backgroundWorkerPreview");
             return form;
         }
 
-        /// <summary>A Form1 started as Main starts it, with its Load run.</summary>
+        /// <summary>A Form1 shown as Main shows it, its Load run, working in a folder of its own.</summary>
         internal static Form1 Started()
         {
             Form1 form = new Form1();
-            form.Call("Form1_Load", form, EventArgs.Empty);
+            form.Show();
+            string work = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(work);
+            form.SetField("myDocDirectory", work);
             return form;
         }
     }

@@ -86,7 +86,6 @@ namespace BookCorrection.Tests
         public void ExitClosesTheWindowWhenNothingIsUnsaved()
         {
             Form1 form = Helpers.Started();
-            form.Show();
             form.Call("exitToolStripMenuItem_Click_1", form, EventArgs.Empty);
             Assert.True(form.IsDisposed);
         }

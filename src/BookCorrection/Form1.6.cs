@@ -164,7 +164,8 @@ namespace BookCorrection
         /// menus ask.</summary>
         private unsafe void enhance(Magick.Image* image)
         {
-            if (formatDoc > 0)
+            // 0 is "Original Size"; the start value 100 is no format chosen yet.
+            if (formatDoc > 0 && formatDoc < 100)
             {
                 int width = (int)Module1.ImageColumns(image), height = (int)Module1.ImageRows(image);
                 double ratio = Math.Max(formatDoc, 1 / formatDoc);
