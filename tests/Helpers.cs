@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using BookCorrection;
 
@@ -82,6 +83,42 @@ namespace BookCorrection.Tests
             form.Call(project == 3 ? "rightclick_Book" : "rightclick_Doc", new object[] { files });
             form.Wait("backgroundWorkerPreview");
             return form;
+        }
+
+        /// <summary>
+        /// Answers each dialog that opens (a file or folder dialog, a message box) as a user does:
+        /// types the file name, if one is given, and clicks the first of the buttons named.
+        /// </summary>
+        internal static System.Windows.Forms.Timer AnswerDialogs(string fileName, params string[] buttons)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 150 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (System.Windows.Forms.Form open in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToArray())
+                {
+                    if (open is Form1 || !open.Visible)
+                        continue;
+                    var all = Descendants(open).ToList();
+                    var combo = all.OfType<System.Windows.Forms.ComboBox>().FirstOrDefault(c => c.DropDownStyle == System.Windows.Forms.ComboBoxStyle.DropDown);
+                    if (fileName != null && combo != null)
+                        combo.Text = fileName;
+                    var button = buttons.Select(b => all.OfType<System.Windows.Forms.Button>().FirstOrDefault(c => c.Visible && c.Text.Replace("&", "") == b)).FirstOrDefault(c => c != null);
+                    if (button != null)
+                        button.PerformClick();
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        private static System.Collections.Generic.IEnumerable<System.Windows.Forms.Control> Descendants(System.Windows.Forms.Control control)
+        {
+            foreach (System.Windows.Forms.Control child in control.Controls)
+            {
+                yield return child;
+                foreach (var grandchild in Descendants(child))
+                    yield return grandchild;
+            }
         }
 
         /// <summary>A Form1 shown as Main shows it, its Load run, working in a folder of its own.</summary>

@@ -246,9 +246,46 @@ namespace BookCorrection
             rotateSelected(-90);
         }
 
-        private void toolStripMenuPDF_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Save as PDF: one page per checked output, through libharu, each page sized in points
+        /// from the image's pixels and the DPI combo; the document opens at the first page.
+        /// </summary>
+        private unsafe void toolStripMenuPDF_Click(object sender, EventArgs e)
         {
-            throw new NotImplementedException();
+            contextMenuStripOut.Close();
+            saveMultiDialogOut.FileName = "";
+            if (saveMultiDialogOut.ShowDialog() != DialogResult.OK)
+                return;
+            float dpi;
+            if (!float.TryParse(toolStripComboBoxDPI.Text, NumberStyles.Float, CultureInfo.InvariantCulture, out dpi) || dpi <= 0)
+                dpi = 300;
+            void* pdf = Module1.HPDF_New(null, null);
+            Module1.HPDF_SetCompressionMode(pdf, 0x0F);
+            void* first = null;
+            foreach (object item in checkListBoxOut.CheckedItems)
+            {
+                IntPtr name = Marshal.StringToHGlobalAnsi(Path.Combine(myDocDirectory, item.ToString()));
+                void* image = Module1.HPDF_LoadJpegImageFromFile(pdf, (sbyte*)name);
+                Marshal.FreeHGlobal(name);
+                void* page = Module1.HPDF_AddPage(pdf);
+                if (first == null)
+                    first = page;
+                float width = Module1.HPDF_Image_GetWidth(image) * 72f / dpi;
+                float height = Module1.HPDF_Image_GetHeight(image) * 72f / dpi;
+                Module1.HPDF_Page_SetWidth(page, width);
+                Module1.HPDF_Page_SetHeight(page, height);
+                Module1.HPDF_Page_DrawImage(page, image, 0, 0, width, height);
+            }
+            if (first != null)
+            {
+                void* destination = Module1.HPDF_Page_CreateDestination(first);
+                Module1.HPDF_Destination_SetXYZ(destination, 0, Module1.HPDF_Page_GetHeight(first), 1);
+                Module1.HPDF_SetOpenAction(pdf, destination);
+            }
+            IntPtr file = Marshal.StringToHGlobalAnsi(saveMultiDialogOut.FileName);
+            Module1.HPDF_SaveToFile(pdf, (sbyte*)file);
+            Marshal.FreeHGlobal(file);
+            Module1.HPDF_Free(pdf);
         }
     }
 }
