@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using QAlbum;
@@ -20,6 +21,12 @@ namespace BookCorrection
             myDocDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "BookCorrection");
             Directory.CreateDirectory(myDocDirectory);
             tempBuf = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
+
+            // Under Mono the menus' combo and text boxes are left to their finalizers, which
+            // crash the exit once the drawing library is gone: the form's container disposes them.
+            foreach (ToolStripControlHost host in GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                .Select(f => f.GetValue(this)).OfType<ToolStripControlHost>())
+                components.Add(host);
 
             visibleSnap(false, true);
             visibleSave(false);
