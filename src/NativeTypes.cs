@@ -95,7 +95,7 @@ internal unsafe struct ImageSnap
     [FieldOffset(16)] public Magick.Image edges;
     [FieldOffset(24)] public Magick.Image smooth;
     [FieldOffset(32)] public Magick.Image white;
-    /// <summary>The flattened page, and the right page of a split book.</summary>
+    /// <summary>The flattened page (a book's left page), and a book's right page.</summary>
     [FieldOffset(40)] public Magick.Image outLeft;
     [FieldOffset(48)] public Magick.Image outRight;
     /// <summary>1 document, 2 business card, 3 book, 4 whiteboard.</summary>

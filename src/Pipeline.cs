@@ -363,8 +363,10 @@ internal unsafe partial class Module1
                 points.Add(new[] { ddin[u] }.Concat(basis(toT(u))).ToArray());
         if (points.Count < m)
         {
+            // Too few rows for the curve: a constant at their mean.
             double mean = points.Count > 0 ? points.Average(p => p[0]) : 0;
-            for (int i = 0; i < m; i++) coef[i] = i == 0 || m == 7 ? mean : 0;
+            var flat = Enumerable.Range(0, m).Select(k => new[] { mean }.Concat(basis(toT(j_deb + (j_fin - j_deb) * k / (m - 1.0)))).ToArray()).ToList();
+            Array.Copy(Module1.LeastSquares(flat, flat.Select(p => 1.0).ToArray(), m), coef, m);
             return 0;
         }
         Random random = new Random(1234);
