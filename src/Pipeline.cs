@@ -141,6 +141,11 @@ internal unsafe partial class Module1
             if (!Module1.Cross(tl, tr, snap->jDeb, snap->jFin) || !Module1.Cross(br, bl, snap->jDeb, snap->jFin))
                 return;
             snap->angle = Module1.estimationSkewAngle(tl, tr, bl, br, snap->jDeb);
+            // The uncovered corners take the colour around the page (the top-left pixel).
+            byte* corner = (byte*)Module1.ImageGetPixels(&snap->source, 0, 0, (uint)columns, (uint)rows);
+            Magick.Color around;
+            Module1.ColorConstruct(&around, corner[2], corner[1], corner[0]);
+            Module1.ImageSetBackgroundColor(&snap->source, &around);
             Module1.ImageRotate(&snap->source, snap->angle);
             snap->skew = 0;
             Module1.kj(snap);

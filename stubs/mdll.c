@@ -10,7 +10,7 @@
 #include <math.h>
 #include <magick/api.h>
 
-typedef struct { int refs; unsigned long w, h; unsigned char *px; } Img;
+typedef struct { int refs; unsigned long w, h; unsigned char *px; unsigned char bg[4]; } Img;
 typedef struct { unsigned w, h, x, y; unsigned char xneg, yneg, aspect; } Geometry; /* fits Magick.Geometry (32 bytes) */
 typedef struct { unsigned char b, g, r, a; } Color;
 
@@ -25,6 +25,7 @@ static Img *img_new(unsigned long w, unsigned long h)
 {
     Img *i = calloc(1, sizeof(Img));
     i->refs = 1; i->w = w; i->h = h;
+    memset(i->bg, 255, 4);
     i->px = calloc(w * h ? w * h * 4 : 4, 1);
     return i;
 }
@@ -131,7 +132,22 @@ void ImageWrite(Img **self, char **name)
     DestroyExceptionInfo(&exc);
 }
 
-void ImageRotate(Img **self, double degrees) { FILTER(RotateImage(gm, degrees, &exc)); }
+/* The corners that a turn uncovers take the image's background colour. */
+void ImageRotate(Img **self, double degrees)
+{
+    unsigned char bg[4];
+    memcpy(bg, (*self)->bg, 4);
+    ExceptionInfo exc; Image *gm = to_gm(*self, &exc);
+    gm->background_color.red = ScaleCharToQuantum(bg[2]);
+    gm->background_color.green = ScaleCharToQuantum(bg[1]);
+    gm->background_color.blue = ScaleCharToQuantum(bg[0]);
+    gm->background_color.opacity = OpaqueOpacity;
+    take(self, RotateImage(gm, degrees, &exc));
+    DestroyImage(gm); DestroyExceptionInfo(&exc);
+    memcpy((*self)->bg, bg, 4);
+}
+
+void ImageSetBackgroundColor(Img **self, Color *color) { memcpy((*self)->bg, color, 4); }
 void ImageReduceNoise(Img **self, double order) { FILTER(ReduceNoiseImage(gm, order, &exc)); }
 void ImageBlur(Img **self, double radius, double sigma) { FILTER(BlurImage(gm, radius, sigma, &exc)); }
 void ImageEdge(Img **self, double radius) { FILTER(EdgeImage(gm, radius, &exc)); }
