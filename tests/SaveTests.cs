@@ -98,6 +98,25 @@ namespace BookCorrection.Tests
         }
 
         [Fact]
+        public void RemovingInputsDeletesTheirSnpFiles()
+        {
+            string one = Helpers.MadePage(false, "one"), two = Helpers.MadePage(false, "two");
+            Form1 form = Helpers.Opened(1, one, two);
+            string dir = form.Field<string>("myDocDirectory");
+            CheckedListBox inputs = form.Field<CheckedListBox>("checkListBoxIn");
+            inputs.SetItemChecked(1, false);
+            form.Call("contextMenuStripIn_remove", form, EventArgs.Empty);
+            Assert.Equal(new object[] { two }, inputs.Items.Cast<object>());
+            Assert.False(File.Exists(Path.Combine(dir, "one.snp")));
+            Assert.True(File.Exists(Path.Combine(dir, "two.snp")));
+            form.Call("removeAllToolStripMenuItem1_Click", form, EventArgs.Empty);
+            Assert.Empty(inputs.Items);
+            Assert.False(File.Exists(Path.Combine(dir, "two.snp")));
+            Assert.False(form.Field<Button>("buttonUnfold").Enabled);
+            form.Dispose();
+        }
+
+        [Fact]
         public void ExitAsksAndDeletesTheUnsavedOutputsOnlyOnOk()
         {
             string[] outputs;
