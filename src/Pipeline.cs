@@ -138,9 +138,12 @@ internal unsafe partial class Module1
             Module1.ApproximationContour(t, tr, columns, snap->fold, snap->jFin, 0);
             Module1.ApproximationContour(b, bl, columns, snap->jDeb, snap->fold, 0);
             Module1.ApproximationContour(b, br, columns, snap->fold, snap->jFin, 0);
-            if (!Module1.Cross(tl, tr, snap->jDeb, snap->jFin) || !Module1.Cross(br, bl, snap->jDeb, snap->jFin))
+            // The pages' curves meet at the fold: look for the crossings near it, where the
+            // fits hold.
+            int near = (snap->jFin - snap->jDeb) / 8;
+            if (!Module1.Cross(tl, tr, snap->fold - near, snap->fold + near) || !Module1.Cross(br, bl, snap->fold - near, snap->fold + near))
                 return;
-            snap->angle = Module1.estimationSkewAngle(tl, tr, bl, br, snap->jDeb);
+            snap->angle = Module1.estimationSkewAngle(tl, tr, bl, br, snap->fold - near);
             // The uncovered corners take the colour around the page (the top-left pixel).
             byte* corner = (byte*)Module1.ImageGetPixels(&snap->source, 0, 0, (uint)columns, (uint)rows);
             Magick.Color around;
