@@ -158,12 +158,6 @@ void ImageSetType(Img **self, int type) { INPLACE(SetImageType(gm, (ImageType)ty
 /* Thresholds are given on the 8-bit scale that the program sees. */
 void ImageThreshold(Img **self, double threshold) { INPLACE(ThresholdImage(gm, threshold * MaxRGB / 255.0)); }
 
-void ImageCrop(Img **self, Geometry *g)
-{
-    RectangleInfo r = { g->w, g->h, (long)g->x, (long)g->y };
-    FILTER(CropImage(gm, &r, &exc));
-}
-
 /* Fits the image in the geometry keeping its aspect, or fills it exactly when aspect is set. */
 void ImageResize(Img **self, Geometry *g)
 {
@@ -202,7 +196,6 @@ Geometry *GeometryConstruct_2(Geometry *g, unsigned w, unsigned h, unsigned x, u
 }
 
 void GeometrySetAspect(Geometry *g, unsigned char value) { g->aspect = value; }
-void GeometryDestruct(Geometry *g) { (void)g; }
 
 Color *ColorConstruct_2(Color *c, unsigned char r, unsigned char g, unsigned char b)
 {
@@ -210,4 +203,3 @@ Color *ColorConstruct_2(Color *c, unsigned char r, unsigned char g, unsigned cha
     return c;
 }
 
-void ColorDestruct(Color *c) { (void)c; }
