@@ -69,10 +69,11 @@ namespace BookCorrection.Tests
         {
             System.ComponentModel.BackgroundWorker w = form.Field<System.ComponentModel.BackgroundWorker>(worker);
             DateTime end = DateTime.Now.AddSeconds(60);
-            do
+            while (w.IsBusy && DateTime.Now < end)
                 System.Windows.Forms.Application.DoEvents();
-            while ((w.IsBusy || DateTime.Now < end.AddSeconds(-59.7)) && DateTime.Now < end);
-            for (int k = 0; k < 20; k++) System.Windows.Forms.Application.DoEvents();
+            // Then the completion handler and the calls the worker posted.
+            for (int k = 0; k < 20; k++)
+                System.Windows.Forms.Application.DoEvents();
         }
 
         /// <summary>A shown Form1 with the images opened as a book (3) or document (1) project, by
