@@ -1110,7 +1110,7 @@ internal partial class Module1
                     sum[0] += src[2];
                     sum[1] += src[1];
                     sum[2] += src[0];
-                    count = 2;
+                    count++;
                 }
                 // With no background found above or below, the pixel keeps its 0 marker.
                 if (count == 0)
@@ -1332,7 +1332,7 @@ internal partial class Module1
                     sum[0] += src[2];
                     sum[1] += src[1];
                     sum[2] += src[0];
-                    count = 2;
+                    count++;
                 }
                 else if (count == 0)
                 {
@@ -1372,9 +1372,9 @@ internal partial class Module1
             }
         }
 
-        // Normalizes before syncing so the contrast stretch applies to the subtracted result.
-        Module1.ImageNormalize(work);
+        // Syncs before normalizing so the contrast stretch applies to the subtracted result.
         Module1.ImageSyncPixels(work);
+        Module1.ImageNormalize(work);
         Module1.delete((void*)sum);
         Module1.delete((void*)pixel);
         Module1.delete((void*)minimum);
@@ -1507,7 +1507,7 @@ internal partial class Module1
                     sum[0] += src[2];
                     sum[1] += src[1];
                     sum[2] += src[0];
-                    count = 2;
+                    count++;
                 }
                 else if (count == 0)
                 {

@@ -22,7 +22,8 @@ namespace BookCorrection.Tests
             return px[(y * (int)Module1.ImageColumns(image) + x) * 4 + 2];
         }
 
-        /// <summary>A light page, darker towards the right, with dark ink lines.</summary>
+        /// <summary>A light page, darker towards the right, with dark ink lines and a dark band along
+        /// the top, so the paper right under it has no background above.</summary>
         private static string UnevenPage()
         {
             Bitmap page = new Bitmap(200, 120);
@@ -30,7 +31,7 @@ namespace BookCorrection.Tests
                 for (int y = 0; y < 120; y++)
                 {
                     int level = 240 - x * 80 / 200;
-                    page.SetPixel(x, y, y % 20 < 3 && x > 20 && x < 180 ? Color.FromArgb(30, 30, 30) : Color.FromArgb(level, level, level));
+                    page.SetPixel(x, y, (y % 20 < 3 || y < 12) && x > 20 && x < 180 ? Color.FromArgb(30, 30, 30) : Color.FromArgb(level, level, level));
                 }
             return Save(page);
         }
@@ -45,6 +46,7 @@ namespace BookCorrection.Tests
             Module1.FlattenBackground(snap);
             Assert.InRange(Red(&snap->smooth, 10, 30) - Red(&snap->smooth, 190, 30), -5, 5);
             Assert.True(Red(&snap->smooth, 100, 41) < 100);
+            Assert.True(Red(&snap->smooth, 100, 12) > 240);
             Module1.FreeSnap(snap);
         }
 
