@@ -139,6 +139,18 @@ namespace BookCorrection.Tests
             };
             string[][] typed = { new[] { "3" }, new[] { "0.25", "4", "1.5" }, new[] { "1.5", "2", "0.5" }, new string[0] };
             string[][] boxes = { new[] { "input_tbx" }, new[] { "MinAlpha_tbx", "valueDifMax_tbx", "valueSd_tbx" }, new[] { "alpha_tbx", "beta_tbx", "valueSd_tbx" }, new string[0] };
+            // A box that holds no number keeps the dialog open and writes nothing.
+            Form[] refused = { new pEdgeForm(&repeat), new pLevelForm(&min, &max, &sd), new pModulateForm(&alpha, &beta, &sd2) };
+            for (int k = 0; k < refused.Length; k++)
+            {
+                for (int i = 0; i < boxes[k].Length; i++)
+                    refused[k].Field<TextBox>(boxes[k][i]).Text = i == boxes[k].Length - 1 ? "x" : "7";
+                refused[k].Show();
+                refused[k].Field<Button>("Cancel_Btn").PerformClick();
+                Assert.Equal(DialogResult.None, refused[k].DialogResult);
+                refused[k].Close();
+            }
+            Assert.Equal(0, repeat + min + max + sd + alpha + beta + sd2);
             for (int k = 0; k < dialogs.Length; k++)
             {
                 for (int i = 0; i < boxes[k].Length; i++)

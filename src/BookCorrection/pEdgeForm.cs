@@ -143,7 +143,12 @@ namespace BookCorrection
 
 		private unsafe void Cancel_btn_Click(object sender, System.EventArgs e)
 		{
-			*repeat = Convert.ToDouble(input_tbx.Text);
+			// A value that is not a number keeps the dialog open.
+			double value;
+			if (double.TryParse(input_tbx.Text, out value))
+				*repeat = value;
+			else
+				this.DialogResult = DialogResult.None;
 		}
 	}
 }

@@ -191,9 +191,16 @@ namespace BookCorrection
 
 		private unsafe void Cancel_btn_Click(object sender, System.EventArgs e)
 		{
-			*minAlpha = Convert.ToDouble(MinAlpha_tbx.Text);
-			*maxAlpha = Convert.ToDouble(valueDifMax_tbx.Text);
-			*valueSd = Convert.ToDouble(valueSd_tbx.Text);
+			// Nothing is written unless every box holds a number; else the dialog stays open.
+			double min, max, sd;
+			if (double.TryParse(MinAlpha_tbx.Text, out min) && double.TryParse(valueDifMax_tbx.Text, out max) && double.TryParse(valueSd_tbx.Text, out sd))
+			{
+				*minAlpha = min;
+				*maxAlpha = max;
+				*valueSd = sd;
+			}
+			else
+				this.DialogResult = DialogResult.None;
 		}
 	}
 }

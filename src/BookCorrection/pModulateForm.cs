@@ -190,15 +190,21 @@ namespace BookCorrection
 		#endregion
 
 		/// <summary>
-		/// Runs for the button showing "OK" (DialogResult.OK). The values are written one after
-		/// another, so if a later box fails to parse, the earlier targets already hold new values.
-		/// Parsing uses the current culture.
+		/// Runs for the button showing "OK" (DialogResult.OK). The values are written only when
+		/// every box parses; else nothing is written and the dialog stays open. Parsing uses the
+		/// current culture.
 		/// </summary>
 		private unsafe void Cancel_btn_Click(object sender, System.EventArgs e)
 		{
-			*alpha = Convert.ToDouble(alpha_tbx.Text);
-			*beta = Convert.ToDouble(beta_tbx.Text);
-			*valueSd = Convert.ToDouble(valueSd_tbx.Text);
+			double alphaValue, betaValue, sd;
+			if (double.TryParse(alpha_tbx.Text, out alphaValue) && double.TryParse(beta_tbx.Text, out betaValue) && double.TryParse(valueSd_tbx.Text, out sd))
+			{
+				*alpha = alphaValue;
+				*beta = betaValue;
+				*valueSd = sd;
+			}
+			else
+				this.DialogResult = DialogResult.None;
 		}
 	}
 }
