@@ -114,11 +114,17 @@ namespace BookCorrection.Tests
         {
             string[] pages = Enumerable.Range(0, 6).Select(k => Helpers.MadePage(false, "page" + k)).ToArray();
             Form1 form = Helpers.Opened(1, pages);
+            // The worker's end touches no control from its own thread.
+            Control.CheckForIllegalCrossThreadCalls = true;
+            Timer answers = Helpers.AnswerDialogs(null, "OK");
             form.Call("buttonUnfold_Click", form, EventArgs.Empty);
             form.Call("buttonCancel_Click", form, EventArgs.Empty);
             form.Wait("backgroundWorker");
+            answers.Stop();
+            Control.CheckForIllegalCrossThreadCalls = false;
             Assert.InRange(form.Field<CheckedListBox>("checkListBoxOut").Items.Count, 0, 5);
             Assert.True(form.Field<Button>("buttonUnfold").Enabled);
+            Assert.True(form.Field<Button>("buttonBook").Enabled);
             form.Dispose();
         }
 

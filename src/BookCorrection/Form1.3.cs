@@ -368,13 +368,17 @@ namespace BookCorrection
 		void button1_MouseEnter(object objSender, EventArgs evtArgs)
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+		    Image old = this.buttonBook.Image;
 		    this.buttonBook.Image = ((System.Drawing.Image)(resources.GetObject("pictureBoxBookPress.Image")));
+		    if (old != null) old.Dispose();
 		}
 		
 		void button1_MouseLeave(object objSender, EventArgs evtArgs)
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+		    Image old = this.buttonBook.Image;
 		    this.buttonBook.Image = ((System.Drawing.Image)(resources.GetObject("buttonBook.Image")));
+		    if (old != null) old.Dispose();
 		}
 		
 		void button2_Click(object objSender, EventArgs evtArgs)
@@ -452,9 +456,10 @@ namespace BookCorrection
 				// cleared; this guard skips those cases.
 				if(this.checkListBoxIn.Text!=""&&this.checkListBoxIn.SelectedIndex>=0)
 				{
-					FileStream fs=new FileStream(this.checkListBoxIn.Items[this.checkListBoxIn.SelectedIndex].ToString(), FileMode.Open, FileAccess.Read);
-					// The stream is opened read-only and closed after the parameters are set, so
-					// the source file is not held by the list after this call.
+					using (FileStream fs=new FileStream(this.checkListBoxIn.Items[this.checkListBoxIn.SelectedIndex].ToString(), FileMode.Open, FileAccess.Read))
+					{
+					// The stream is opened read-only and closed after the parameters are set, or
+					// when they fail, so the source file is not held by the list after this call.
 					scalablePictureBoxIn.Picture =(Bitmap) Image.FromStream(fs);
 					
                      bool rule;
@@ -483,6 +488,7 @@ namespace BookCorrection
 					}
 					
 					fs.Close();
+					}
 				}
 			}
 			catch(Exception ex)
@@ -740,7 +746,8 @@ namespace BookCorrection
 		{
 			try
 			{	
-				FileStream fs=new FileStream(imageName, FileMode.Open, FileAccess.Read);
+				using (FileStream fs=new FileStream(imageName, FileMode.Open, FileAccess.Read))
+				{
 				
 			    // A constructor never returns null, so this check always passes; a missing file
 			    // throws into the catch instead.
@@ -749,6 +756,7 @@ namespace BookCorrection
 			  		scalablePictureBoxOut.Picture =(Bitmap) Image.FromStream(fs);
 				}
 			    fs.Close();
+				}
 			}
 			catch(Exception ex)
 			{
@@ -760,13 +768,15 @@ namespace BookCorrection
 		{
 			try
 			{
-				FileStream fs=new FileStream(imageName, FileMode.Open, FileAccess.Read);
+				using (FileStream fs=new FileStream(imageName, FileMode.Open, FileAccess.Read))
+				{
 				
 			    if(fs!=null)
 				{
 			  		scalablePictureBoxIn.Picture =(Bitmap) Image.FromStream(fs);
 				}
 			    fs.Close();
+				}
 			    
 			    string head_prm;
 			    
@@ -834,8 +844,8 @@ namespace BookCorrection
 			// unfold snapter pages	 with multiThreads
 			unfoldPages(sender as BackgroundWorker, e);
 		    
-		    // These control updates run inside DoWork, on the worker thread rather than the UI
-		    // thread.
+		    // The controls belong to the UI thread: Invoke runs these updates there.
+		    Invoke(new Action(() => {
 		    visibleSnap(true, true);
 		    			        			        			    
 		    buttonCard.Enabled=true;
@@ -846,7 +856,7 @@ namespace BookCorrection
 		    buttonCancel.Enabled=false;
 		    buttonUnfold.Enabled=true;
 		    visibleSave(true);
-		    
+		    }));
 		}
 		
 		
@@ -981,25 +991,33 @@ namespace BookCorrection
 		void buttonCard_MouseEnter(object objSender, EventArgs evtArgs)
 		{	
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+		    Image old = this.buttonCard.Image;
 		    this.buttonCard.Image = ((System.Drawing.Image)(resources.GetObject("pictureBoxCardPress.Image")));
+		    if (old != null) old.Dispose();
 		}
 		
 		void buttonCard_MouseLeave(object objSender, EventArgs evtArgs)
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+		    Image old = this.buttonCard.Image;
 		    this.buttonCard.Image = ((System.Drawing.Image)(resources.GetObject("buttonCard.Image")));
+		    if (old != null) old.Dispose();
 		}
 		
 		void button_MouseEnter(object objSender, EventArgs evtArgs)
 		{	
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+		    Image old = this.buttonSave.Image;
 		    this.buttonSave.Image = ((System.Drawing.Image)(resources.GetObject("pictureBoxSavePress.Image")));
+		    if (old != null) old.Dispose();
 		}
 		
 		void button_MouseLeave(object objSender, EventArgs evtArgs)
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+		    Image old = this.buttonSave.Image;
 		    this.buttonSave.Image = ((System.Drawing.Image)(resources.GetObject("buttonSave.Image")));
+		    if (old != null) old.Dispose();
 		}
 		
 		// separate function to open several files or only one !
@@ -1145,13 +1163,17 @@ namespace BookCorrection
 		void buttonDoc_MouseEnter(object objSender, EventArgs evtArgs)
 		{	
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+		    Image old = this.buttonDoc.Image;
 		    this.buttonDoc.Image = ((System.Drawing.Image)(resources.GetObject("pictureBoxDocPress.Image")));
+		    if (old != null) old.Dispose();
 		}
 		
 		void buttonDoc_MouseLeave(object objSender, EventArgs evtArgs)
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+		    Image old = this.buttonDoc.Image;
 		    this.buttonDoc.Image = ((System.Drawing.Image)(resources.GetObject("buttonDoc.Image")));
+		    if (old != null) old.Dispose();
 		}
 		
 		void toolStripOutCrop_Click(object objSender, EventArgs evtArgs)
@@ -1196,6 +1218,8 @@ namespace BookCorrection
 			if(project!=0)
 			{
             string	end;
+            // The sample streams opened before are closed once new ones replace them.
+            FileStream oldIn = fsin, oldInP = fsinP, oldOut = fsout, oldOutP = fsoutP;
             // The suffix "b" is used when the Background item is unchecked.
             if(toolStripBackground.Checked==false)
             {
@@ -1212,6 +1236,8 @@ namespace BookCorrection
 	         // the image; fsinP and fsoutP are opened but no image is made from them here.
 	         fsinP=new FileStream(tempBuf + @"\Bitmap\input\"+tempPro+ @"in"+ end+"1.png",FileMode.Open, FileAccess.Read);
 	         pictureBoxDin.Image =  Image.FromStream(fsin);
+	         if (oldIn != null) oldIn.Close();
+	         if (oldInP != null) oldInP.Close();
 			            
 			// output
 	
@@ -1256,6 +1282,8 @@ namespace BookCorrection
 			      fsoutP=new FileStream(tempBuf + @"\Bitmap\"+image+@"\"+tempPro+ @"out" + extImage + end + "p" + ".png", FileMode.Open, FileAccess.Read);
                    pictureBox.Image =Image.FromStream(fsout);
               }
+              if (oldOut != null) oldOut.Close();
+              if (oldOutP != null) oldOutP.Close();
 			}
 			 }
 			 catch(Exception)

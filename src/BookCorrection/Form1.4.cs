@@ -737,6 +737,7 @@ namespace BookCorrection
 
 					this.statusChange(true);
                     this.affichageInOut();						
+                    this.buttonUnfold.Enabled = false;
                     this.backgroundWorkerPreview.RunWorkerAsync();					
                 }
                 else 

@@ -18,25 +18,33 @@ namespace BookCorrection
         private void buttonUnfold_MouseEnter(object a, System.EventArgs b)
         {
             ResourceManager resources = new ResourceManager(typeof(Form1));
+            Image old = this.buttonUnfold.Image;
             this.buttonUnfold.Image = ((System.Drawing.Image)(resources.GetObject("pictureBoxProcessPress.Image")));
+            if (old != null) old.Dispose();
         }
 
         private void buttonUnfold_MouseLeave(object a, System.EventArgs b)
         {
             ResourceManager resources = new ResourceManager(typeof(Form1));
+            Image old = this.buttonUnfold.Image;
             this.buttonUnfold.Image = ((System.Drawing.Image)(resources.GetObject("buttonUnfold.Image")));
+            if (old != null) old.Dispose();
         }
 
         private void buttonCancel_MouseEnter(object a, System.EventArgs b)
         {
             ResourceManager resources = new ResourceManager(typeof(Form1));
+            Image old = this.buttonCancel.Image;
             this.buttonCancel.Image = ((System.Drawing.Image)(resources.GetObject("pictureBoxCancelPress.Image")));
+            if (old != null) old.Dispose();
         }
 
         private void buttonCancel_MouseLeave(object a, System.EventArgs b)
         {
             ResourceManager resources = new ResourceManager(typeof(Form1));
+            Image old = this.buttonCancel.Image;
             this.buttonCancel.Image = ((System.Drawing.Image)(resources.GetObject("buttonCancel.Image")));
+            if (old != null) old.Dispose();
         }
 
         private void blogToolStripMenuItem_Click(object a, System.EventArgs b)
@@ -118,8 +126,7 @@ namespace BookCorrection
                     // A zero project writes nothing, yet the dialog has already returned OK.
                     if (project != 0)
                     {
-                        XmlWriter w = XmlWriter.Create(this.saveFileDialogSettings.FileName);
-                        if (w != null)
+                        using (XmlWriter w = XmlWriter.Create(this.saveFileDialogSettings.FileName))
                         {
                             // Quality code: 0 when standard is checked, 1 for better, and 2 for
                             // anything else (best). The load handler maps the same values back.
@@ -182,6 +189,7 @@ namespace BookCorrection
                 }
                 catch (Exception exc)
                 {
+                    MessageBox.Show(exc.Message, "Error occurs during saving...");
                 }
             }
         }
@@ -202,20 +210,20 @@ namespace BookCorrection
                     if (project != 0)
                     {
                         int int_project, int_k, int_y;
+                        double size;
                         bool b_i = false, b_v = false, b_w = false, b_x = false, b_y = false, b_z = false;
-                        XmlReader reader = XmlReader.Create(this.loadFileDialogSettings.FileName);
-                        if (reader != null)
+                        using (XmlReader reader = XmlReader.Create(this.loadFileDialogSettings.FileName))
                         {
                             // ReadStartElement moves past the XML declaration before it checks for
                             // options.
                             reader.ReadStartElement("options");
 
-                            project = reader.ReadElementContentAsInt("project", "");
+                            int_project = reader.ReadElementContentAsInt("project", "");
                             b_v = reader.ReadElementContentAsBoolean("background", "");
                             b_w = reader.ReadElementContentAsBoolean("skew", "");
                             b_x = reader.ReadElementContentAsBoolean("flat", "");
                             b_z = reader.ReadElementContentAsBoolean("border", "");
-                            formatDoc = reader.ReadElementContentAsDouble("size", "");
+                            size = reader.ReadElementContentAsDouble("size", "");
                             b_y = reader.ReadElementContentAsBoolean("crop", "");
                             b_i = reader.ReadElementContentAsBoolean("split", "");
                             int_y = reader.ReadElementContentAsInt("quality", "");
@@ -227,7 +235,8 @@ namespace BookCorrection
 
                             this.bool_flat = b_x;
 
-                            int_project = project;
+                            project = int_project;
+                            formatDoc = size;
                             // Out-of-range values fall back: project outside 1 to 3 becomes 1,
                             // quality outside 0 to 2 becomes 2, enhancement outside 0 to 3 becomes
                             // 3. A file saved with project 4 therefore loads as project 1.
@@ -659,13 +668,17 @@ namespace BookCorrection
         private void buttonWhiteBoard_MouseEnter(object a, System.EventArgs b)
         {
             ResourceManager resources = new ResourceManager(typeof(Form1));
+            Image old = this.buttonWhiteBoard.Image;
             this.buttonWhiteBoard.Image = ((System.Drawing.Image)(resources.GetObject("pictureBoxBoardPress.Image")));
+            if (old != null) old.Dispose();
         }
 
         private void buttonWhiteBoard_MouseLeave(object a, System.EventArgs b)
         {
             ResourceManager resources = new ResourceManager(typeof(Form1));
+            Image old = this.buttonWhiteBoard.Image;
             this.buttonWhiteBoard.Image = ((System.Drawing.Image)(resources.GetObject("buttonWhiteBoard.Image")));
+            if (old != null) old.Dispose();
         }
 
         /// <summary>
@@ -676,7 +689,9 @@ namespace BookCorrection
         {
             if (fsinP != null)
             {
+                Image old = pictureBoxDin.Image;
                 pictureBoxDin.Image = Image.FromStream(fsinP);
+                if (old != null) old.Dispose();
             }
         }
 
@@ -684,7 +699,9 @@ namespace BookCorrection
         {
             if (fsin != null)
             {
+                Image old = pictureBoxDin.Image;
                 pictureBoxDin.Image = Image.FromStream(fsin);
+                if (old != null) old.Dispose();
             }
         }
 
@@ -692,7 +709,9 @@ namespace BookCorrection
         {
             if (fsoutP != null)
             {
+                Image old = pictureBox.Image;
                 pictureBox.Image = Image.FromStream(fsoutP);
+                if (old != null) old.Dispose();
             }
         }
 
@@ -700,7 +719,9 @@ namespace BookCorrection
         {
             if (fsout != null)
             {
+                Image old = pictureBox.Image;
                 pictureBox.Image = Image.FromStream(fsout);
+                if (old != null) old.Dispose();
             }
         }
 

@@ -383,7 +383,7 @@ namespace BookCorrection
                 // folder of the executable. Starting the program from another directory therefore
                 // changes which settings file is read. A missing file throws here, and the catch
                 // below swallows it.
-                xmlReader = XmlReader.Create("settings.xml", settings);
+                using (xmlReader = XmlReader.Create("settings.xml", settings))
                 if (xmlReader != null)
                 {
                     // Moves to the first snapter element anywhere in the document. If there is
