@@ -39,16 +39,16 @@ internal unsafe partial class Module1
     public static extern std.exception* ExceptionConstruct(std.exception* exception, std.exception* other);
 
     [DllImport("MSVCP140.dll", EntryPoint = "StringDestruct", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern void StringDestruct(std.ay* text);
+    public static extern void StringDestruct(std.basic_string* text);
 
     [DllImport("MSVCP140.dll", EntryPoint = "OperatorDeleteArray", SetLastError=true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void OperatorDeleteArray(void* memory);
 
     [DllImport("MSVCP140.dll", EntryPoint = "StringCStr", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern sbyte* StringCStr(std.ay* text);
+    public static extern sbyte* StringCStr(std.basic_string* text);
 
     [DllImport("MSVCP140.dll", EntryPoint = "StringConstruct", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern std.ay* StringConstruct(std.ay* text, std.ay* other);
+    public static extern std.basic_string* StringConstruct(std.basic_string* text, std.basic_string* other);
 
     [DllImport("CORECRT.dll", EntryPoint = "delete", SetLastError=true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void delete(void* memory);
@@ -130,10 +130,10 @@ internal unsafe partial class Module1
     public static extern void* malloc(uint size);
 
     [DllImport("MDLL.dll", EntryPoint = "ImageRead", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern void ImageRead(Magick.Image* image, std.ay* fileName);
+    public static extern void ImageRead(Magick.Image* image, std.basic_string* fileName);
 
     [DllImport("MDLL.dll", EntryPoint = "ImageWrite", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern void ImageWrite(Magick.Image* image, std.ay* fileName);
+    public static extern void ImageWrite(Magick.Image* image, std.basic_string* fileName);
 
     [DllImport("MDLL.dll", EntryPoint = "ImageDestruct", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void ImageDestruct(Magick.Image* image);
@@ -142,19 +142,19 @@ internal unsafe partial class Module1
     public static extern Magick.Image* ImageConstruct(Magick.Image* image);
 
     [DllImport("MSVCP140.dll", EntryPoint = "StringConstruct_2", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern std.ay* StringConstruct(std.ay* text);
+    public static extern std.basic_string* StringConstruct(std.basic_string* text);
 
     [DllImport("CORECRT.dll", EntryPoint = "exit", SetLastError=true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern void exit(int code);
 
     [DllImport("MSVCP140.dll", EntryPoint = "StringAssign", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern std.ay* StringAssign(std.ay* text, sbyte* value);
+    public static extern std.basic_string* StringAssign(std.basic_string* text, sbyte* value);
 
     [DllImport("MSVCP140.dll", EntryPoint = "StringAssign_2", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern std.ay* StringAssign(std.ay* text, std.ay* value);
+    public static extern std.basic_string* StringAssign(std.basic_string* text, std.basic_string* value);
 
     [DllImport("MSVCP140.dll", EntryPoint = "StringConstruct_3", SetLastError=true, CallingConvention = CallingConvention.ThisCall), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
-    public static extern std.ay* StringConstruct(std.ay* text, sbyte* value);
+    public static extern std.basic_string* StringConstruct(std.basic_string* text, sbyte* value);
 
     [DllImport("MSVCP140.dll", EntryPoint = "ColorEquals", SetLastError=true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity]
     public static extern int ColorEquals(Magick.Color* left, Magick.Color* right);
@@ -759,7 +759,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static sbyte* RuntimeErrorWhat(std.runtime_error* error)
     {
-        return Module1.StringCStr((std.ay*)((byte*)error + 12));
+        return Module1.StringCStr((std.basic_string*)((byte*)error + 12));
     }
 
     /// <summary>
@@ -854,7 +854,7 @@ internal partial class Module1
     /// Copies a managed string into a native std::string through the system ANSI code page.
     /// Characters with no ANSI equivalent are replaced during conversion.
     /// </summary>
-    internal unsafe static void MarshalString(string s, std.ay* os)
+    internal unsafe static void MarshalString(string s, std.basic_string* os)
     {
         IntPtr hglobalAnsi = Marshal.StringToHGlobalAnsi(s);
         sbyte* ptr = (sbyte*)((void*)hglobalAnsi);
@@ -1223,12 +1223,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The order of the two calls is kept as shown: kj runs before kl on the same snapshot.
+    /// The order of the two calls is kept as shown: FindPageBorders runs before FlattenPage on the same snapshot.
     /// </summary>
     internal unsafe static void ProcessImage(ImageSnap* snap)
     {
-        Module1.kj(snap);
-        Module1.kl(snap);
+        Module1.FindPageBorders(snap);
+        Module1.FlattenPage(snap);
     }
 
     /// <summary>
@@ -1599,6 +1599,6 @@ internal partial class Module1
     /// </summary>
     internal unsafe static sbyte* LogicErrorWhat(std.logic_error* error)
     {
-        return Module1.StringCStr((std.ay*)((byte*)error + 12));
+        return Module1.StringCStr((std.basic_string*)((byte*)error + 12));
     }
 }

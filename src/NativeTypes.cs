@@ -7,9 +7,9 @@ using System.Runtime.InteropServices;
 /// </summary>
 namespace std
 {
-    /// <summary>std::string.</summary>
+    /// <summary>std::string, the char basic_string.</summary>
     [StructLayout(LayoutKind.Sequential, Size = 32)]
-    internal struct ay { }
+    internal struct basic_string { }
 
     [StructLayout(LayoutKind.Sequential, Size = 32)]
     internal struct az { }

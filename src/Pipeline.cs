@@ -4,27 +4,9 @@ using System.Linq;
 internal unsafe partial class Module1
 {
     /// <summary>Step counter shown in the status text while the preview runs.</summary>
-    internal static int et = 1;
+    internal static int previewStep = 1;
 
-    /// <summary>Image copy constructor.</summary>
-    internal static void nr(Magick.Image* target, Magick.Image* source)
-    {
-        Module1.ImageConstruct(target, source);
-    }
-
-    /// <summary>Image destructor.</summary>
-    internal static void nv(Magick.Image* target)
-    {
-        Module1.ImageDestruct(target);
-    }
-
-    /// <summary>Assigns a C string to a std::string.</summary>
-    internal static void nw(void* text, sbyte* value)
-    {
-        Module1.StringAssign((std.ay*)text, value);
-    }
-
-    /// <summary>A zeroed ImageSnap with its five working images constructed.</summary>
+    /// <summary>A zeroed ImageSnap with its seven images constructed.</summary>
     internal static ImageSnap* NewSnap()
     {
         ImageSnap* snap = (ImageSnap*)System.Runtime.InteropServices.Marshal.AllocHGlobal(sizeof(ImageSnap));
@@ -37,14 +19,14 @@ internal unsafe partial class Module1
     internal static void FreeSnap(ImageSnap* snap)
     {
         for (int k = 0; k < 7; k++)
-            Module1.nv(&snap->source + k);
+            Module1.ImageDestruct(&snap->source + k);
         System.Runtime.InteropServices.Marshal.FreeHGlobal((IntPtr)snap);
     }
 
     /// <summary>Reads or writes an image file through the library's std::string file name.</summary>
     internal static void ReadWrite(Magick.Image* image, string path, bool write)
     {
-        std.ay name;
+        std.basic_string name;
         Module1.StringConstruct(&name);
         Module1.MarshalString(path, &name);
         if (write)
@@ -72,7 +54,7 @@ internal unsafe partial class Module1
     /// the border curves, and for a book with skew correction turns the source by the estimated
     /// angle and finds the page again.
     /// </summary>
-    internal static void kj(ImageSnap* snap)
+    internal static void FindPageBorders(ImageSnap* snap)
     {
         int columns = snap->columns = (int)Module1.ImageColumns(&snap->source);
         int rows = snap->rows = (int)Module1.ImageRows(&snap->source);
@@ -151,7 +133,7 @@ internal unsafe partial class Module1
             Module1.ImageSetBackgroundColor(&snap->source, &around);
             Module1.ImageRotate(&snap->source, snap->angle);
             snap->skew = 0;
-            Module1.kj(snap);
+            Module1.FindPageBorders(snap);
             snap->skew = 1;
         }
     }
@@ -194,12 +176,12 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Flattens the page found by kj: samples the border curves into per-column tables of rows and
+    /// Flattens the page found by FindPageBorders: samples the border curves into per-column tables of rows and
     /// slopes, unrolls the horizontal position by integrating func_integrateH with the focal length,
     /// and resamples the source between the two borders with the quality's interpolation. A book
     /// gives its left page in outLeft and its right page in outRight.
     /// </summary>
-    internal static void kl(ImageSnap* snap)
+    internal static void FlattenPage(ImageSnap* snap)
     {
         int columns = snap->columns;
         double[] top = new double[columns + 1], topPrim = new double[columns + 1];

@@ -21,26 +21,26 @@ namespace BookCorrection
 		}
 		
 		/// <summary>
-		/// Copies the string into unmanaged ANSI memory, passes it to Module1.nw, then frees that
-		/// block, so the native side must not keep the pointer after nw returns.
+		/// Copies the string into unmanaged ANSI memory, assigns it to the std::string at os, then frees
+		/// that block, so the native side must not keep the pointer after the assignment returns.
 		/// </summary>
 		unsafe void MarshalString(string s,void* os)
 		{
 		  sbyte * astr;
-		  IntPtr toto=Marshal.StringToHGlobalAnsi(s);    
-		  astr=(sbyte *)toto.ToPointer();
-		  Module1.nw(os,astr);
-		  IntPtr toto2 =new IntPtr((void *)astr);
-		  Marshal.FreeHGlobal(toto2);
+		  IntPtr ansi=Marshal.StringToHGlobalAnsi(s);    
+		  astr=(sbyte *)ansi.ToPointer();
+		  Module1.StringAssign((std.basic_string*)os,astr);
+		  IntPtr block =new IntPtr((void *)astr);
+		  Marshal.FreeHGlobal(block);
 		  return;
 		}
 		
-		unsafe void MarshalChar(string s,sbyte * toto)
+		unsafe void MarshalChar(string s,sbyte * chars)
 		{
 		  // The block allocated here is only written into the local parameter copy, so the caller
 		  // never receives the pointer and nothing frees the block.
-		  IntPtr tutu=Marshal.StringToHGlobalAnsi(s); 
-		  toto=(sbyte *)tutu.ToPointer();
+		  IntPtr ansi=Marshal.StringToHGlobalAnsi(s); 
+		  chars=(sbyte *)ansi.ToPointer();
 		  return;
 		}
 		

@@ -315,10 +315,10 @@ namespace BookCorrection
             if (e.ProgressPercentage <= 100)
             {
                 this.progressBar2P.Value = e.ProgressPercentage;
-                this.stripStepP.Text = (this.rm.GetString("StringPreprocessing", new CultureInfo(lg)) + Module1.et);
-                // Module1.et counts the reports shown in the status text. It goes back to 1 when a
+                this.stripStepP.Text = (this.rm.GetString("StringPreprocessing", new CultureInfo(lg)) + Module1.previewStep);
+                // Module1.previewStep counts the reports shown in the status text. It goes back to 1 when a
                 // report of exactly 100 arrives, so the next run's numbering starts again from 1.
-                Module1.et = Module1.et + 1;
+                Module1.previewStep = Module1.previewStep + 1;
             }
             else if (e.ProgressPercentage > 100)
             {
@@ -327,7 +327,7 @@ namespace BookCorrection
 
             if (e.ProgressPercentage == 100)
             {
-                Module1.et = 1;
+                Module1.previewStep = 1;
             }
 		}
 

@@ -70,7 +70,7 @@ namespace BookCorrection
             {
                 setOptions(snap);
                 Module1.ReadSnap(snap, fileName);
-                Module1.kj(snap);
+                Module1.FindPageBorders(snap);
                 double[][] curves = new double[4][];
                 double*[] tables = { snap->topL, snap->bottomL, snap->topR, snap->bottomR };
                 for (int k = 0; k < 4; k++)
@@ -115,7 +115,7 @@ namespace BookCorrection
         }
 
         /// <summary>
-        /// The unfold worker: flattens each checked input (kj then kl), applies the options, writes
+        /// The unfold worker: flattens each checked input (FindPageBorders then FlattenPage), applies the options, writes
         /// the result into the working folder, lists and shows it. Cancel is checked between
         /// images and between steps.
         /// </summary>

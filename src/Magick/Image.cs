@@ -11,12 +11,12 @@ namespace Magick
 
         public static unsafe void CopyConstruct(Image* target, Image* source)
         {
-            Module1.nr(target, source);
+            Module1.ImageConstruct(target, source);
         }
 
         public static unsafe void Destroy(Image* target)
         {
-            Module1.nv(target);
+            Module1.ImageDestruct(target);
         }
     }
 }
