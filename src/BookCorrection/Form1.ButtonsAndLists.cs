@@ -903,7 +903,7 @@ namespace BookCorrection
 			}
 			else if(e.Cancelled==true)
 			{
-				stripStepP.Text = rm.GetString("StringReady",new CultureInfo(lg));
+				stripStepP.Text = rm.GetString("StringReady",new CultureInfo(language));
 				imageStatusP.Visible=false;	
 				statusChange(false);
 			}
@@ -911,7 +911,7 @@ namespace BookCorrection
 			{
 				statusChange(false);
 				imageStatusP.Visible=false;
-				stripStepP.Text = rm.GetString("StringReady",new CultureInfo(lg));	
+				stripStepP.Text = rm.GetString("StringReady",new CultureInfo(language));	
 			}	   
 			
 			// A generation 0 collection after a run releases the temporary bitmaps from the batch

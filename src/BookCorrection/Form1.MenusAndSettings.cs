@@ -15,7 +15,7 @@ namespace BookCorrection
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private void buttonUnfold_MouseEnter(object a, System.EventArgs b)
+        private void buttonUnfold_MouseEnter(object sender, System.EventArgs e)
         {
             ResourceManager resources = new ResourceManager(typeof(Form1));
             Image old = this.buttonUnfold.Image;
@@ -23,7 +23,7 @@ namespace BookCorrection
             if (old != null) old.Dispose();
         }
 
-        private void buttonUnfold_MouseLeave(object a, System.EventArgs b)
+        private void buttonUnfold_MouseLeave(object sender, System.EventArgs e)
         {
             ResourceManager resources = new ResourceManager(typeof(Form1));
             Image old = this.buttonUnfold.Image;
@@ -31,7 +31,7 @@ namespace BookCorrection
             if (old != null) old.Dispose();
         }
 
-        private void buttonCancel_MouseEnter(object a, System.EventArgs b)
+        private void buttonCancel_MouseEnter(object sender, System.EventArgs e)
         {
             ResourceManager resources = new ResourceManager(typeof(Form1));
             Image old = this.buttonCancel.Image;
@@ -39,7 +39,7 @@ namespace BookCorrection
             if (old != null) old.Dispose();
         }
 
-        private void buttonCancel_MouseLeave(object a, System.EventArgs b)
+        private void buttonCancel_MouseLeave(object sender, System.EventArgs e)
         {
             ResourceManager resources = new ResourceManager(typeof(Form1));
             Image old = this.buttonCancel.Image;
@@ -47,12 +47,12 @@ namespace BookCorrection
             if (old != null) old.Dispose();
         }
 
-        private void blogToolStripMenuItem_Click(object a, System.EventArgs b)
+        private void blogToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             System.Diagnostics.Process.Start("http://www.vendor.example/support.php");
         }
 
-        private void selectAllToolStripMenuItem_Click(object a, System.EventArgs b)
+        private void selectAllToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             int int_j = 0;
             if (0 < this.checkListBoxIn.Items.Count)
@@ -66,7 +66,7 @@ namespace BookCorrection
             }
         }
 
-        private void selectNoneToolStripMenuItem_Click(object a, System.EventArgs b)
+        private void selectNoneToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             int int_i = 0;
             if (0 < this.checkListBoxIn.Items.Count)
@@ -80,7 +80,7 @@ namespace BookCorrection
             }
         }
 
-        private void toolSelectAllMenuItemOut_Click(object a, System.EventArgs b)
+        private void toolSelectAllMenuItemOut_Click(object sender, System.EventArgs e)
         {
             int int_j = 0;
             if (0 < this.checkListBoxOut.Items.Count)
@@ -94,7 +94,7 @@ namespace BookCorrection
             }
         }
 
-        private void toolSelectNoneMenuItemOut_Click(object a, System.EventArgs b)
+        private void toolSelectNoneMenuItemOut_Click(object sender, System.EventArgs e)
         {
             int int_i = 0;
             if (0 < this.checkListBoxOut.Items.Count)
@@ -113,7 +113,7 @@ namespace BookCorrection
         /// element order here must match the load handler exactly, because it reads each element in
         /// sequence by name.
         /// </summary>
-        private void saveProjectSettingsToolStripMenuItem_Click(object a, System.EventArgs b)
+        private void saveProjectSettingsToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             this.saveFileDialogSettings.FileName = "";
             this.saveFileDialogSettings.Filter = "Xml files (*.xml;*.XML)|*.xml;*.XML";
@@ -122,7 +122,7 @@ namespace BookCorrection
             {
                 try
                 {
-                    int int_v, int_x, int_y;
+                    int flag, enhancement, quality;
                     // A zero project writes nothing, yet the dialog has already returned OK.
                     if (project != 0)
                     {
@@ -132,28 +132,28 @@ namespace BookCorrection
                             // anything else (best). The load handler maps the same values back.
                             if (this.standardToolStripMenuItem.Checked == true)
                             {
-                                int_y = 0;
+                                quality = 0;
                             }
                             else
                             {
-                                int_y = this.betterQualitytakesLongerTimeToolStripMenuItem.Checked == true ? 1 : 2;
+                                quality = this.betterQualitytakesLongerTimeToolStripMenuItem.Checked == true ? 1 : 2;
                             }
                             // Enhancement code: 0 none, 3 automatic, 1 grayscale, 2 otherwise
                             // (black and white). These numbers do not follow the menu order, so
                             // keep them in step with the mapping in the load handler.
                             if (this.noEnhancementToolStripMenuItem.Checked == true)
                             {
-                                int_x = 0;
+                                enhancement = 0;
                             }
                             else
                             {
                                 if (this.automaticColorEnhancementdefaultToolStripMenuItem.Checked == true)
                                 {
-                                    int_x = 3;
+                                    enhancement = 3;
                                 }
                                 else
                                 {
-                                    int_x = this.grayscaleToolStripMenuItem.Checked == true ? 1 : 2;
+                                    enhancement = this.grayscaleToolStripMenuItem.Checked == true ? 1 : 2;
                                 }
                             }
 
@@ -163,22 +163,22 @@ namespace BookCorrection
                             w.WriteElementString("project", Convert.ToString(project));
                             // Flags are written as 1 or 0. The loader's
                             // ReadElementContentAsBoolean accepts both as xs:boolean values.
-                            int_v = this.toolStripMenuBlack.Checked == true ? 1 : 0; w.WriteElementString("background", Convert.ToString(int_v));
-                            int_v = this.toolStripMenuSkew.Checked == true ? 1 : 0; w.WriteElementString("skew", Convert.ToString(int_v));
-                            int_v = this.bool_flat == true ? 1 : 0; w.WriteElementString("flat", Convert.ToString(int_v));
+                            flag = this.toolStripMenuBlack.Checked == true ? 1 : 0; w.WriteElementString("background", Convert.ToString(flag));
+                            flag = this.toolStripMenuSkew.Checked == true ? 1 : 0; w.WriteElementString("skew", Convert.ToString(flag));
+                            flag = this.bool_flat == true ? 1 : 0; w.WriteElementString("flat", Convert.ToString(flag));
                             // Always written as 0. It stays in place so the loader's sequential
                             // read still finds border between flat and size.
-                            int_v = 0; w.WriteElementString("border", Convert.ToString(0));
+                            flag = 0; w.WriteElementString("border", Convert.ToString(0));
                             // Convert.ToString follows the current culture, but the loader parses
                             // xs:double, which needs a dot. For example, 6.4/4.1 gives
                             // "1,5609756097561" under a comma culture, and that becomes
                             // "1.5609756097561".
                             w.WriteElementString("size", Convert.ToString(formatDoc).Replace(",","."));
-                            int_v = this.toolStripOutCrop.Checked == true ? 1 : 0; w.WriteElementString("crop", Convert.ToString(int_v));
-                            int_v = this.toolStripOutSplit.Checked == true ? 1 : 0; w.WriteElementString("split", Convert.ToString(int_v));
-                            w.WriteElementString("quality", Convert.ToString(int_y));
-                            w.WriteElementString("enhancement", Convert.ToString(int_x));
-                            int_v = this.bool_hyperlink == true ? 1 : 0; w.WriteElementString("chapter", Convert.ToString(int_v));
+                            flag = this.toolStripOutCrop.Checked == true ? 1 : 0; w.WriteElementString("crop", Convert.ToString(flag));
+                            flag = this.toolStripOutSplit.Checked == true ? 1 : 0; w.WriteElementString("split", Convert.ToString(flag));
+                            w.WriteElementString("quality", Convert.ToString(quality));
+                            w.WriteElementString("enhancement", Convert.ToString(enhancement));
+                            flag = this.bool_hyperlink == true ? 1 : 0; w.WriteElementString("chapter", Convert.ToString(flag));
 
                             w.WriteEndElement();
                             w.WriteEndDocument();
@@ -199,7 +199,7 @@ namespace BookCorrection
         /// expects the next element under that exact name and throws otherwise, so a reordered or
         /// partial file is dropped by the catch.
         /// </summary>
-        private void loadProjectSettingsToolStripMenuItem_Click(object a, System.EventArgs b)
+        private void loadProjectSettingsToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             this.loadFileDialogSettings.FileName = "";
 
@@ -209,9 +209,9 @@ namespace BookCorrection
                 {
                     if (project != 0)
                     {
-                        int int_project, int_k, int_y;
+                        int int_project, enhancement, quality;
                         double size;
-                        bool b_i = false, b_v = false, b_w = false, b_x = false, b_y = false, b_z = false;
+                        bool split = false, background = false, skew = false, flat = false, crop = false, border = false;
                         using (XmlReader reader = XmlReader.Create(this.loadFileDialogSettings.FileName))
                         {
                             // ReadStartElement moves past the XML declaration before it checks for
@@ -219,21 +219,21 @@ namespace BookCorrection
                             reader.ReadStartElement("options");
 
                             int_project = reader.ReadElementContentAsInt("project", "");
-                            b_v = reader.ReadElementContentAsBoolean("background", "");
-                            b_w = reader.ReadElementContentAsBoolean("skew", "");
-                            b_x = reader.ReadElementContentAsBoolean("flat", "");
-                            b_z = reader.ReadElementContentAsBoolean("border", "");
+                            background = reader.ReadElementContentAsBoolean("background", "");
+                            skew = reader.ReadElementContentAsBoolean("skew", "");
+                            flat = reader.ReadElementContentAsBoolean("flat", "");
+                            border = reader.ReadElementContentAsBoolean("border", "");
                             size = reader.ReadElementContentAsDouble("size", "");
-                            b_y = reader.ReadElementContentAsBoolean("crop", "");
-                            b_i = reader.ReadElementContentAsBoolean("split", "");
-                            int_y = reader.ReadElementContentAsInt("quality", "");
-                            int_k = reader.ReadElementContentAsInt("enhancement", "");
+                            crop = reader.ReadElementContentAsBoolean("crop", "");
+                            split = reader.ReadElementContentAsBoolean("split", "");
+                            quality = reader.ReadElementContentAsInt("quality", "");
+                            enhancement = reader.ReadElementContentAsInt("enhancement", "");
                             this.bool_hyperlink = reader.ReadElementContentAsBoolean("chapter", "");
 
                             reader.ReadEndElement();
                             reader.Close();
 
-                            this.bool_flat = b_x;
+                            this.bool_flat = flat;
 
                             project = int_project;
                             formatDoc = size;
@@ -241,8 +241,8 @@ namespace BookCorrection
                             // quality outside 0 to 2 becomes 2, enhancement outside 0 to 3 becomes
                             // 3. A file saved with project 4 therefore loads as project 1.
                             if (int_project < 1 || int_project > 3) project = 1;
-                            if (int_y < 0 || int_y > 2) int_y = 2;
-                            if (int_k < 0 || int_k > 3) int_k = 3;
+                            if (quality < 0 || quality > 2) quality = 2;
+                            if (enhancement < 0 || enhancement > 3) enhancement = 3;
 
                             // Project 3 enables skew and split and disables the flat-document
                             // items. Every other project gets the reverse.
@@ -266,23 +266,23 @@ namespace BookCorrection
                             }
                             // Each option exists as a pair of menu items. Both items of a pair are
                             // always set from the same value so they agree.
-                            this.toolStripBackground.Checked = b_v;
-                            this.toolStripMenuBlack.Checked = b_v;
+                            this.toolStripBackground.Checked = background;
+                            this.toolStripMenuBlack.Checked = background;
 
-                            this.toolStripMenuSkew.Checked = b_w;
-                            this.skewCorrectionToolStripMenuItem.Checked = b_w;
-                            this.toolStripRules.Checked = b_z;
-                            this.toolStripMenuRules.Checked = b_z;
-                            this.toolStripMenuCrop.Checked = b_y;
-                            this.toolStripOutCrop.Checked = b_y;
-                            this.toolStripOutSplit.Checked = b_i;
-                            this.toolStripMenusplit.Checked = b_i;
+                            this.toolStripMenuSkew.Checked = skew;
+                            this.skewCorrectionToolStripMenuItem.Checked = skew;
+                            this.toolStripRules.Checked = border;
+                            this.toolStripMenuRules.Checked = border;
+                            this.toolStripMenuCrop.Checked = crop;
+                            this.toolStripOutCrop.Checked = crop;
+                            this.toolStripOutSplit.Checked = split;
+                            this.toolStripMenusplit.Checked = split;
                             this.documentIsFlatToolStripMenuItem.Checked = bool_flat;
                             this.documentIsFlatToolStripMenuItem1.Checked = bool_flat;
 
                             // Exactly one quality item is checked in each of the two parallel
                             // sets, for 0, 1, or anything else.
-                            if (int_y == 0)
+                            if (quality == 0)
                             {
                                 this.standardToolStripMenuItem.Checked = true;
                                 this.betterQualitytakesLongerTimeToolStripMenuItem.Checked = false;
@@ -292,7 +292,7 @@ namespace BookCorrection
                                 this.toolStripMenuItem10.Checked = false;
                                 this.toolStripMenuItem11.Checked = false;
                             }
-                            else if (int_y == 1)
+                            else if (quality == 1)
                             {
                                 this.standardToolStripMenuItem.Checked = false;
                                 this.betterQualitytakesLongerTimeToolStripMenuItem.Checked = true;
@@ -315,7 +315,7 @@ namespace BookCorrection
                             // Exactly one enhancement item is checked per set. The second set's
                             // order is none, automatic, grayscale, black and white, with items 4
                             // to 7.
-                            if (int_k == 0)
+                            if (enhancement == 0)
                             {
                                 this.noEnhancementToolStripMenuItem.Checked = true;
                                 this.automaticColorEnhancementdefaultToolStripMenuItem.Checked = false;
@@ -327,7 +327,7 @@ namespace BookCorrection
                                 this.toolStripMenuItem6.Checked = false;
                                 this.toolStripMenuItem7.Checked = false;
                             }
-                            else if (int_k == 1)
+                            else if (enhancement == 1)
                             {
                                 this.noEnhancementToolStripMenuItem.Checked = false;
                                 this.automaticColorEnhancementdefaultToolStripMenuItem.Checked = false;
@@ -339,7 +339,7 @@ namespace BookCorrection
                                 this.toolStripMenuItem6.Checked = true;
                                 this.toolStripMenuItem7.Checked = false;
                             }
-                            else if (int_k == 2)
+                            else if (enhancement == 2)
                             {
                                 this.noEnhancementToolStripMenuItem.Checked = false;
                                 this.automaticColorEnhancementdefaultToolStripMenuItem.Checked = false;
@@ -383,7 +383,7 @@ namespace BookCorrection
         /// the base name: an input "C:\scans\page1.jpg" maps to myDocDirectory\page1.snp, so inputs
         /// with the same base name in different folders share one .snp file.
         /// </summary>
-        private void removeAllToolStripMenuItem1_Click(object a, System.EventArgs b)
+        private void removeAllToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
             int int_i = 0;
             if (0 < this.checkListBoxIn.Items.Count)
@@ -410,7 +410,7 @@ namespace BookCorrection
         /// Deletes every output file from myDocDirectory and removes it from the list. It always
         /// takes index 0, because each removal shifts the remaining items down.
         /// </summary>
-        private void removeAllToolStripMenuItem_Click(object a, System.EventArgs b)
+        private void removeAllToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             this.scalablePictureBoxOut.Picture = null;
 
@@ -432,7 +432,7 @@ namespace BookCorrection
         /// <summary>
         /// Opens the working folder in the shell, but only when there is at least one output.
         /// </summary>
-        private void openFileLocationToolStripMenuItem_Click(object a, System.EventArgs b)
+        private void openFileLocationToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             if (this.checkListBoxOut.Items.Count != 0)
             {
@@ -444,7 +444,7 @@ namespace BookCorrection
         /// Copies every output file from myDocDirectory into the chosen folder. Cancelling the
         /// folder dialog leaves bool_save unchanged.
         /// </summary>
-        private void buttonSave_Click(object a, System.EventArgs b)
+        private void buttonSave_Click(object sender, System.EventArgs e)
         {
             this.contextMenuStripOut.Close();
             statusChange(true);
@@ -501,7 +501,7 @@ namespace BookCorrection
             statusChange(false);
         }
 
-        private void reportAProblemToolStripMenuItem_Click(object a, System.EventArgs b)
+        private void reportAProblemToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             System.Diagnostics.Process.Start("http://www.vendor.example/report.php?v=" + 2d);
         }
@@ -510,7 +510,7 @@ namespace BookCorrection
         /// Acts only when an input image is shown and an item is selected. It passes that item's
         /// .snp path, built the same way as in the remove handlers.
         /// </summary>
-        private void Form1_autovalidate(object a, System.EventArgs b)
+        private void Form1_autovalidate(object sender, System.EventArgs e)
         {
             if (this.scalablePictureBoxIn.PictureBox.Image != null && this.checkListBoxIn.SelectedIndex >= 0)
             {
@@ -523,7 +523,7 @@ namespace BookCorrection
         /// Save As needs exactly one selected output. PDF needs at least one checked output,
         /// whatever the selection.
         /// </summary>
-        private void contextMenuStrip_Opening(object a, System.ComponentModel.CancelEventArgs b)
+        private void contextMenuStrip_Opening(object sender, System.ComponentModel.CancelEventArgs e)
         {
             if (this.checkListBoxOut.SelectedItems.Count == 1) this.toolStripMenuSaveAs.Enabled = true;
             else this.toolStripMenuSaveAs.Enabled = false;
@@ -536,14 +536,14 @@ namespace BookCorrection
         /// Each of the pair is inverted on its own, so they stay equal only if they were equal
         /// before.
         /// </summary>
-        private void contrastEnhancementToolStripMenuItem1_Click(object a, System.EventArgs b)
+        private void contrastEnhancementToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
             this.contrastEnhancementToolStripMenuItem.Checked = !this.contrastEnhancementToolStripMenuItem.Checked;
             this.contrastEnhancementToolStripMenuItem1.Checked = !this.contrastEnhancementToolStripMenuItem1.Checked;
             affichageInOut();
         }
 
-        private void sharpeningEnhancementToolStripMenuItem1_Click(object a, System.EventArgs b)
+        private void sharpeningEnhancementToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
             this.sharpeningEnhancementToolStripMenuItem.Checked = !this.sharpeningEnhancementToolStripMenuItem.Checked;
             this.sharpeningEnhancementToolStripMenuItem1.Checked = !this.sharpeningEnhancementToolStripMenuItem1.Checked;
@@ -554,7 +554,7 @@ namespace BookCorrection
         /// vider is true only when switching into project 4 from another project. Re-opening while
         /// already in project 4 leaves it false.
         /// </summary>
-        private void buttonWhiteBoard_Click(object a, System.EventArgs b)
+        private void buttonWhiteBoard_Click(object sender, System.EventArgs e)
         {
             try
             {
@@ -580,7 +580,7 @@ namespace BookCorrection
         /// Adds dropped files to the whiteboard queue and starts the preview worker when the queue
         /// is non-empty.
         /// </summary>
-        private void button_WhiteBoardDragDrop(object _, DragEventArgs e)
+        private void button_WhiteBoardDragDrop(object sender, DragEventArgs e)
         {
             string[] filePaths = null;
             try
@@ -665,7 +665,7 @@ namespace BookCorrection
             }
         }
 
-        private void buttonWhiteBoard_MouseEnter(object a, System.EventArgs b)
+        private void buttonWhiteBoard_MouseEnter(object sender, System.EventArgs e)
         {
             ResourceManager resources = new ResourceManager(typeof(Form1));
             Image old = this.buttonWhiteBoard.Image;
@@ -673,7 +673,7 @@ namespace BookCorrection
             if (old != null) old.Dispose();
         }
 
-        private void buttonWhiteBoard_MouseLeave(object a, System.EventArgs b)
+        private void buttonWhiteBoard_MouseLeave(object sender, System.EventArgs e)
         {
             ResourceManager resources = new ResourceManager(typeof(Form1));
             Image old = this.buttonWhiteBoard.Image;
@@ -685,7 +685,7 @@ namespace BookCorrection
         /// Image.FromStream needs its stream to stay open while the image is displayed. Disposing
         /// fsinP, fsin, fsoutP or fsout while their images are shown breaks later drawing.
         /// </summary>
-        private void mouseEnterClickPictureDin(object a, System.EventArgs b)
+        private void mouseEnterClickPictureDin(object sender, System.EventArgs e)
         {
             if (fsinP != null)
             {
@@ -695,7 +695,7 @@ namespace BookCorrection
             }
         }
 
-        private void mouseLeaveClickPictureDin(object a, System.EventArgs b)
+        private void mouseLeaveClickPictureDin(object sender, System.EventArgs e)
         {
             if (fsin != null)
             {
@@ -705,7 +705,7 @@ namespace BookCorrection
             }
         }
 
-        private void mouseEnterClickPictureBox(object a, System.EventArgs b)
+        private void mouseEnterClickPictureBox(object sender, System.EventArgs e)
         {
             if (fsoutP != null)
             {
@@ -715,7 +715,7 @@ namespace BookCorrection
             }
         }
 
-        private void mouseLeaveClickPictureBox(object a, System.EventArgs b)
+        private void mouseLeaveClickPictureBox(object sender, System.EventArgs e)
         {
             if (fsout != null)
             {
@@ -725,7 +725,7 @@ namespace BookCorrection
             }
         }
 
-        private void removeSelectedToolStripMenuItem_Click(object a, System.EventArgs b)
+        private void removeSelectedToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             if (this.checkListBoxIn.SelectedItems.Count != 0)
             {
@@ -748,7 +748,7 @@ namespace BookCorrection
             else this.checkListBoxIn.SetSelected(0, true);
         }
 
-        private void removeSelectedToolStripMenuItem1_Click(object a, System.EventArgs b)
+        private void removeSelectedToolStripMenuItem1_Click(object sender, System.EventArgs e)
         {
             if (this.checkListBoxOut.SelectedItems.Count != 0)
             {
@@ -774,12 +774,12 @@ namespace BookCorrection
         /// <summary>
         /// These two combos mirror each other's text, as do the DPI pair further down.
         /// </summary>
-        private void toolStripComboFocale_Change(object a, System.EventArgs b)
+        private void toolStripComboFocale_Change(object sender, System.EventArgs e)
         {
             toolStripComboBoxFocal.Text = toolStripComboBoxFocale.Text;
         }
 
-        private void toolStripComboFocal_Change(object a, System.EventArgs b)
+        private void toolStripComboFocal_Change(object sender, System.EventArgs e)
         {
             toolStripComboBoxFocale.Text = toolStripComboBoxFocal.Text;
         }
@@ -790,7 +790,7 @@ namespace BookCorrection
         /// so bar 1 is 600*55/100 = 330 and bar 2 is 600*35/100 = 210. The multiply comes first, so
         /// integer division loses only the final fraction.
         /// </summary>
-        private void Form1_resize(object a, System.EventArgs b)
+        private void Form1_resize(object sender, System.EventArgs e)
         {
             int int_here = -170 - this.stripStepP.Width - imageStatusP.Width;
             int int_l = this.Width + int_here;
@@ -805,12 +805,12 @@ namespace BookCorrection
             this.progressBar2P.Width = int_l*35/100;
         }
 
-        private void comboBoxHDPI_changed(object a, System.EventArgs b)
+        private void comboBoxHDPI_changed(object sender, System.EventArgs e)
         {
             toolStripComboBoxDPI.Text = toolStripComboBoxHDPI.Text;
         }
 
-        private void comboBoxDPI_changed(object a, System.EventArgs b)
+        private void comboBoxDPI_changed(object sender, System.EventArgs e)
         {
             toolStripComboBoxHDPI.Text = toolStripComboBoxDPI.Text;
         }
@@ -819,61 +819,61 @@ namespace BookCorrection
         /// Zoom codes: 0 in, 1 out, 2 fit image, 3 fit width. The numbered items below send the
         /// same codes to the output box.
         /// </summary>
-        private void zoomInToolStripMenuItem_Click(object a, System.EventArgs b)
+        private void zoomInToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             this.scalablePictureBoxIn.OnChangeZoom(0);
             this.scalablePictureBoxIn.PictureBox.Refresh();
         }
 
-        private void zoomOutToolStripMenuItem_Click(object a, System.EventArgs b)
+        private void zoomOutToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             this.scalablePictureBoxIn.OnChangeZoom(1);
             this.scalablePictureBoxIn.PictureBox.Refresh();
         }
 
-        private void fitImageToolStripMenuItem_Click(object a, System.EventArgs b)
+        private void fitImageToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             this.scalablePictureBoxIn.OnChangeZoom(2);
             this.scalablePictureBoxIn.PictureBox.Refresh();
         }
 
-        private void fitWidthToolStripMenuItem_Click(object a, System.EventArgs b)
+        private void fitWidthToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             this.scalablePictureBoxIn.OnChangeZoom(3);
             this.scalablePictureBoxIn.PictureBox.Refresh();
         }
 
-        private void toolStripMenuItem8_Click(object a, System.EventArgs b)
+        private void toolStripMenuItem8_Click(object sender, System.EventArgs e)
         {
             this.scalablePictureBoxIn.OnChangeZoom(4);
             this.scalablePictureBoxIn.PictureBox.Refresh();
         }
 
-        private void toolStripMenuItem12_Click(object a, System.EventArgs b)
+        private void toolStripMenuItem12_Click(object sender, System.EventArgs e)
         {
             this.scalablePictureBoxOut.OnChangeZoom(0);
             this.scalablePictureBoxOut.PictureBox.Refresh();
         }
 
-        private void toolStripMenuItem13_Click(object a, System.EventArgs b)
+        private void toolStripMenuItem13_Click(object sender, System.EventArgs e)
         {
             this.scalablePictureBoxOut.OnChangeZoom(1);
             this.scalablePictureBoxOut.PictureBox.Refresh();
         }
 
-        private void toolStripMenuItem14_Click(object a, System.EventArgs b)
+        private void toolStripMenuItem14_Click(object sender, System.EventArgs e)
         {
             this.scalablePictureBoxOut.OnChangeZoom(2);
             this.scalablePictureBoxOut.PictureBox.Refresh();
         }
 
-        private void toolStripMenuItem15_Click(object a, System.EventArgs b)
+        private void toolStripMenuItem15_Click(object sender, System.EventArgs e)
         {
             this.scalablePictureBoxOut.OnChangeZoom(3);
             this.scalablePictureBoxOut.PictureBox.Refresh();
         }
 
-        private void toolStripMenuItem16_Click(object a, System.EventArgs b)
+        private void toolStripMenuItem16_Click(object sender, System.EventArgs e)
         {
             this.scalablePictureBoxOut.OnChangeZoom(4);
             this.scalablePictureBoxOut.PictureBox.Refresh();
@@ -882,7 +882,7 @@ namespace BookCorrection
         /// <summary>
         /// The placeholder labels of each box show only while that box has no image.
         /// </summary>
-        private void Form1_Paint(object a, PaintEventArgs b)
+        private void Form1_Paint(object sender, PaintEventArgs e)
         {
             if (this.scalablePictureBoxIn.PictureBox.Image != null)
             {
@@ -906,29 +906,29 @@ namespace BookCorrection
             }
         }
 
-        private void upgradeToSnapterFullToolStripMenuItem_Click(object a, System.EventArgs b)
+        private void upgradeToSnapterFullToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             System.Diagnostics.Process.Start("http://www.vendor.example/upgrade_snapter.php?soft_id=5&code=" + serial);
         }
 
-        private void purchaseSnapterFullToolStripMenuItem_Click(object a, System.EventArgs b)
+        private void purchaseSnapterFullToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             System.Diagnostics.Process.Start("http://www.vendor.example/cart/directpaypal.php?soft_id=5&type=1");
         }
 
-        private void purchaseSnapterLiteToolStripMenuItem_Click(object a, System.EventArgs b)
+        private void purchaseSnapterLiteToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             System.Diagnostics.Process.Start("http://www.vendor.example/cart/directpaypal.php?soft_id=5&type=0");
         }
 
-        private void tellAFriendAboutSnapterToolStripMenuItem_Click(object a, System.EventArgs b)
+        private void tellAFriendAboutSnapterToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
             System.Diagnostics.Process.Start("http://www.vendor.example/share.php");
         }
 
         /// <summary>
-        /// On the disposing path qc runs first. The finally block makes base.Dispose(true) run even
-        /// if qc throws. The finalizer path skips qc.
+        /// On the disposing path disposeComponents runs first. The finally block makes
+        /// base.Dispose(true) run even if it throws. The finalizer path skips it.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
@@ -936,7 +936,7 @@ namespace BookCorrection
             {
                 try
                 {
-                    qc();
+                    disposeComponents();
                 }
                 finally
                 {

@@ -92,7 +92,7 @@ namespace BookCorrection
             // The user is asked only when bool_save is set and a project (non-zero) is active.
             // Otherwise the form closes without deleting anything.
             if (this.bool_save && this.project != 0) {
-                if (MessageBox.Show(this.rm.GetString("StringExitSaving", new CultureInfo(lg)), "Snapter", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) == DialogResult.OK) {
+                if (MessageBox.Show(this.rm.GetString("StringExitSaving", new CultureInfo(language)), "Snapter", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) == DialogResult.OK) {
                     string[] files = System.IO.Directory.GetFiles(fileN);
                     // Both previews are cleared before deleting, so no displayed picture still
                     // refers to one of the files being removed.
@@ -178,7 +178,7 @@ namespace BookCorrection
                 {
                     this.statusChange(false);
                     this.imageStatusP.Visible = false;
-                    this.stripStepP.Text = this.rm.GetString("StringReady", new CultureInfo(lg));					
+                    this.stripStepP.Text = this.rm.GetString("StringReady", new CultureInfo(language));					
                     this.visibleSnap(true, true);
                     this.buttonUnfold.Enabled = true;
                 }
@@ -315,7 +315,7 @@ namespace BookCorrection
             if (e.ProgressPercentage <= 100)
             {
                 this.progressBar2P.Value = e.ProgressPercentage;
-                this.stripStepP.Text = (this.rm.GetString("StringPreprocessing", new CultureInfo(lg)) + Module1.previewStep);
+                this.stripStepP.Text = (this.rm.GetString("StringPreprocessing", new CultureInfo(language)) + Module1.previewStep);
                 // Module1.previewStep counts the reports shown in the status text. It goes back to 1 when a
                 // report of exactly 100 arrives, so the next run's numbering starts again from 1.
                 Module1.previewStep = Module1.previewStep + 1;

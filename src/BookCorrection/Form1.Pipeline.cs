@@ -33,7 +33,7 @@ namespace BookCorrection
             buttonCancel.Enabled = false;
             statusChange(false);
             imageStatusP.Visible = false;
-            stripStepP.Text = rm.GetString("StringReady", new CultureInfo(lg));
+            stripStepP.Text = rm.GetString("StringReady", new CultureInfo(language));
 
             IntPtr title = Marshal.StringToHGlobalAnsi("BookCorrection");
             registered = Module1.CheckActivateLite(5, 0, (sbyte*)title);

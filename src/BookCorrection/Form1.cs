@@ -29,16 +29,16 @@ namespace BookCorrection
         public ScalablePictureBox scalablePictureBoxOut;
         /// <summary>
         /// Holds the text of the lang element exactly as read. If that text is not a valid culture
-        /// name, the CultureInfo call throws after this assignment, so lg keeps the rejected name
+        /// name, the CultureInfo call throws after this assignment, so language keeps the rejected name
         /// while the UI culture stays unchanged.
         /// </summary>
-        private string lg = "";
+        private string language = "";
 
         /// <summary>
         /// Set first thing in the constructor, before anything there can throw, so it is never null
         /// once construction finishes.
         /// </summary>
-        private System.Reflection.Assembly toto;
+        private System.Reflection.Assembly executingAssembly;
         private string directory;
         private string extension;
         private string directoryOut;
@@ -362,11 +362,10 @@ namespace BookCorrection
             {
                 XmlReader xmlReader;
 
-                // The executing assembly is stored in toto and also serves as the source of the
-                // embedded resources for rm. It is fetched before settings.xml is opened, so toto
-                // is set even when reading the settings fails.
-                System.Reflection.Assembly di = Assembly.GetExecutingAssembly();
-                toto = di;
+                // The executing assembly is stored in executingAssembly and also serves as the
+                // source of the embedded resources for rm. It is fetched before settings.xml is
+                // opened, so it is set even when reading the settings fails.
+                executingAssembly = Assembly.GetExecutingAssembly();
 
                 // This resolver opens settings.xml and any external resources the file refers to.
                 // The credentials attached to it apply only when a location resolves to a network
@@ -401,25 +400,25 @@ namespace BookCorrection
                             xmlReader.Read();
                     // Reads the element's text and moves past its end tag. It throws if the reader
                     // stopped on an end element or at EOF, or if lang contains child elements.
-                    lg = xmlReader.ReadElementContentAsString();
+                    language = xmlReader.ReadElementContentAsString();
                     // Affects only the current thread, which is the UI thread here. It is done
                     // before InitializeComponent so that resource lookups made on this thread
                     // during and after it use the chosen culture. An unknown name such as "xx-yy"
                     // throws CultureNotFoundException, which leaves both the culture and rm
                     // untouched.
-                    Thread.CurrentThread.CurrentUICulture = new CultureInfo(lg);
+                    Thread.CurrentThread.CurrentUICulture = new CultureInfo(language);
 
                 }
                 else
                 {
-                    lg = "en";
+                    language = "en";
                 }
 
                 // The base name is built from the language code, so "fr" gives
                 // "BookCorrection.fr", which is looked up as an embedded .resources file in this
                 // assembly. ResourceManager loads lazily. A missing resource shows up as
                 // MissingManifestResourceException at the first string lookup, not here.
-                rm = new ResourceManager("BookCorrection." + lg, di);
+                rm = new ResourceManager("BookCorrection." + language, executingAssembly);
             }
             catch (System.Exception)
             {
@@ -440,7 +439,7 @@ namespace BookCorrection
         /// <summary>
         /// 使用されているリソースに後処理を実行します。
         /// </summary>
-        private void qc()
+        private void disposeComponents()
         {
             // components is null when the designer created no container-owned components, so the
             // check avoids a NullReferenceException on disposal.
