@@ -329,13 +329,13 @@ internal partial class Module1
     internal static double B_i_t(int i, double t)
     {
         // 5!·6 is 6! = 720, the numerator of the binomial coefficient C(6,i).
-        int num = Module1.factorial(5) * 6;
-        int num2 = 6 - i;
-        int num3 = Module1.factorial(num2);
-        int num4 = Module1.factorial(i);
+        int sixFactorial = Module1.factorial(5) * 6;
+        int complement = 6 - i;
+        int complementFactorial = Module1.factorial(complement);
+        int iFactorial = Module1.factorial(i);
         // The integer division is exact because C(6,i) is always a whole number (1, 6, 15, 20, 15,
         // 6, 1), so no precision is lost before the cast to double.
-        return Math.Pow(1.0 - t, (double)num2) * (Math.Pow(t, (double)i) * (double)(num / (num4 * num3)));
+        return Math.Pow(1.0 - t, (double)complement) * (Math.Pow(t, (double)i) * (double)(sixFactorial / (iFactorial * complementFactorial)));
     }
 
     /// <summary>
@@ -346,19 +346,19 @@ internal partial class Module1
     /// </summary>
     internal static double B_i_t_prim(int i, double t)
     {
-        int num = Module1.factorial(5) * 6;
-        int num2 = 6 - i;
-        int num3 = Module1.factorial(num2);
-        int num4 = Module1.factorial(i);
-        double num5 = (double)i;
+        int sixFactorial = Module1.factorial(5) * 6;
+        int complement = 6 - i;
+        int complementFactorial = Module1.factorial(complement);
+        int iFactorial = Module1.factorial(i);
+        double exponent = (double)i;
         // First product-rule term: derivative of t^i times (1−t)^(6−i).
-        double num6 = Math.Pow(t, (double)(i - 1)) * num5;
-        double num7 = (double)num2;
-        double num8 = 1.0 - t;
-        double num9 = Math.Pow(num8, num7) * num6;
+        double firstFactor = Math.Pow(t, (double)(i - 1)) * exponent;
+        double complementExponent = (double)complement;
+        double oneMinusT = 1.0 - t;
+        double firstTerm = Math.Pow(oneMinusT, complementExponent) * firstFactor;
         // Second term: t^i times the derivative of (1−t)^(6−i), which carries a minus sign and the
         // factor (6−i).
-        return (num9 - Math.Pow(num8, (double)(5 - i)) * (Math.Pow(t, num5) * num7)) * (double)(num / (num4 * num3));
+        return (firstTerm - Math.Pow(oneMinusT, (double)(5 - i)) * (Math.Pow(t, exponent) * complementExponent)) * (double)(sixFactorial / (iFactorial * complementFactorial));
     }
 
     /// <summary>
@@ -367,17 +367,17 @@ internal partial class Module1
     /// </summary>
     internal static double B_i_t_primOld2(int i, double t)
     {
-        double num = 0.0;
-        int num2 = 5 - i;
-        if (num2 >= 0 && i < num2)
+        double value = 0.0;
+        int complement = 5 - i;
+        if (complement >= 0 && i < complement)
         {
             // 4!·5 = 5! = 120, the numerator of C(5,i).
-            int num3 = Module1.factorial(4) * 5;
-            int num5 = Module1.factorial(num2);
-            int num6 = Module1.factorial(i);
-            num = Math.Pow(1.0 - t, (double)num2) * (Math.Pow(t, (double)i) * (double)(num3 / (num6 * num5)));
+            int fiveFactorial = Module1.factorial(4) * 5;
+            int complementFactorial = Module1.factorial(complement);
+            int iFactorial = Module1.factorial(i);
+            value = Math.Pow(1.0 - t, (double)complement) * (Math.Pow(t, (double)i) * (double)(fiveFactorial / (iFactorial * complementFactorial)));
         }
-        return num;
+        return value;
     }
 
     /// <summary>
@@ -387,23 +387,23 @@ internal partial class Module1
     /// </summary>
     internal static double B_i_t_primOld(int i, double t)
     {
-        double num = 0.0;
-        double num2 = 0.0;
-        int num3 = i - 1;
-        if (num3 >= 0)
+        double firstTerm = 0.0;
+        double secondTerm = 0.0;
+        int iMinusOne = i - 1;
+        if (iMinusOne >= 0)
         {
-            double num4 = Math.Pow(t, (double)num3) * (double)i;
-            num = Math.Pow(1.0 - t, (double)(6 - i)) * num4;
+            double firstFactor = Math.Pow(t, (double)iMinusOne) * (double)i;
+            firstTerm = Math.Pow(1.0 - t, (double)(6 - i)) * firstFactor;
         }
-        int num5 = 5 - i;
-        if (num5 >= 0)
+        int fiveMinusI = 5 - i;
+        if (fiveMinusI >= 0)
         {
-            num2 = Math.Pow(1.0 - t, (double)num5) * (Math.Pow(t, (double)i) * (double)(6 - i));
+            secondTerm = Math.Pow(1.0 - t, (double)fiveMinusI) * (Math.Pow(t, (double)i) * (double)(6 - i));
         }
-        int num6 = Module1.factorial(5) * 6;
-        int num8 = Module1.factorial(6 - i);
-        int num9 = Module1.factorial(i);
-        return (double)(num6 / (num9 * num8)) * (num - num2);
+        int sixFactorial = Module1.factorial(5) * 6;
+        int complementFactorial = Module1.factorial(6 - i);
+        int iFactorial = Module1.factorial(i);
+        return (double)(sixFactorial / (iFactorial * complementFactorial)) * (firstTerm - secondTerm);
     }
 
     /// <summary>
@@ -416,24 +416,24 @@ internal partial class Module1
     internal unsafe static double evaluate_pol_theta(double* res, double u, int pu, int Ox)
     {
         // π/180, one degree in radians. It serves both as the starting angle and as the step size.
-        double num = 0.017453292519943295;
-        double num2;
+        double theta = 0.017453292519943295;
+        double radius;
         do
         {
-            num += 0.017453292519943295;
-            num2 = 0.0;
+            theta += 0.017453292519943295;
+            radius = 0.0;
             double* ptr = res;
             // res[0] multiplies θ⁶ and res[6] is the constant term, the same highest-first layout
             // used by every power-form evaluator in this file.
             for (int i = 6; i >= 0; i--)
             {
-                num2 += Math.Pow(num, (double)i) * (*ptr);
+                radius += Math.Pow(theta, (double)i) * (*ptr);
                 ptr++;
             }
         }
-        while (Math.Cos(num) * num2 + (double)Ox > u);
+        while (Math.Cos(theta) * radius + (double)Ox > u);
         // Only the angle reached first is used, so the step size limits precision to about 1°.
-        return (double)pu - Math.Sin(num) * num2;
+        return (double)pu - Math.Sin(theta) * radius;
     }
 
     /// <summary>
@@ -443,13 +443,13 @@ internal partial class Module1
     /// </summary>
     internal unsafe static double evaluate_pol(double* res, double u, int j_deb, int j_fin, int curve)
     {
-        double num = 0.0;
+        double value = 0.0;
         if (curve == 0)
         {
             double* ptr = res;
             for (int i = 6; i >= 0; i--)
             {
-                num += Math.Pow(u, (double)i) * (*ptr);
+                value += Math.Pow(u, (double)i) * (*ptr);
                 ptr++;
             }
         }
@@ -457,13 +457,13 @@ internal partial class Module1
         {
             // For example, j_deb=100, j_fin=300 and u=150 give t=0.25. j_fin must differ from
             // j_deb, or the division yields an infinity or NaN.
-            double num2 = (u - (double)j_deb) / (double)(j_fin - j_deb);
+            double t = (u - (double)j_deb) / (double)(j_fin - j_deb);
             for (int j = 0; j <= 6; j++)
             {
-                num += Module1.B_i_t(j, num2) * res[j];
+                value += Module1.B_i_t(j, t) * res[j];
             }
         }
-        return num;
+        return value;
     }
 
     /// <summary>
@@ -471,12 +471,12 @@ internal partial class Module1
     /// </summary>
     internal unsafe static double evaluate_polB(double* res, double t)
     {
-        double num = 0.0;
+        double value = 0.0;
         for (int i = 0; i <= 6; i++)
         {
-            num += Module1.B_i_t(i, t) * res[i];
+            value += Module1.B_i_t(i, t) * res[i];
         }
-        return num;
+        return value;
     }
 
     /// <summary>
@@ -485,17 +485,17 @@ internal partial class Module1
     /// </summary>
     internal unsafe static double evaluate_pol_primB(double* res, double t, int fin_deb)
     {
-        double num = 0.0;
+        double slope = 0.0;
         // Only the interior basis functions 1..5 go through B_i_t_prim. The end functions are
         // added below in closed form.
         for (int i = 1; i < 6; i++)
         {
-            num += Module1.B_i_t_prim(i, t) * res[i];
+            slope += Module1.B_i_t_prim(i, t) * res[i];
         }
         // Derivative of B6 = t⁶ is 6t⁵.
-        num += Math.Pow(t, 5.0) * (res[6] * 6.0);
+        slope += Math.Pow(t, 5.0) * (res[6] * 6.0);
         // Derivative of B0 = (1−t)⁶ is −6(1−t)⁵.
-        return (num - Math.Pow(1.0 - t, 5.0) * (res[0] * 6.0)) / (double)fin_deb;
+        return (slope - Math.Pow(1.0 - t, 5.0) * (res[0] * 6.0)) / (double)fin_deb;
     }
 
     /// <summary>
@@ -505,30 +505,30 @@ internal partial class Module1
     /// </summary>
     internal unsafe static double evaluate_pol_prim(double* res, double u, int j_deb, int j_fin, int curve)
     {
-        double num = 0.0;
+        double slope = 0.0;
         if (curve == 0)
         {
             double* ptr = res;
             for (int i = 6; i > 0; i--)
             {
-                num += Math.Pow(u, (double)(i - 1)) * ((double)i * (*ptr));
+                slope += Math.Pow(u, (double)(i - 1)) * ((double)i * (*ptr));
                 ptr++;
             }
         }
         else
         {
             // Column span used both to normalize u and to convert d/dt into d/du.
-            double num2 = (double)(j_fin - j_deb);
-            double num3 = (u - (double)j_deb) / num2;
-            num = 0.0;
+            double span = (double)(j_fin - j_deb);
+            double t = (u - (double)j_deb) / span;
+            slope = 0.0;
             for (int j = 1; j < 6; j++)
             {
-                num += Module1.B_i_t_prim(j, num3) * res[j];
+                slope += Module1.B_i_t_prim(j, t) * res[j];
             }
-            num += Math.Pow(num3, 5.0) * (res[6] * 6.0);
-            num = (num - Math.Pow(1.0 - num3, 5.0) * (res[0] * 6.0)) / num2;
+            slope += Math.Pow(t, 5.0) * (res[6] * 6.0);
+            slope = (slope - Math.Pow(1.0 - t, 5.0) * (res[0] * 6.0)) / span;
         }
-        return num;
+        return slope;
     }
 
     /// <summary>
@@ -584,79 +584,79 @@ internal partial class Module1
     {
         // Starts one below dep because the loop increments before it evaluates, so dep itself is
         // the first column tested.
-        int num = dep - 1;
-        double num3;
-        double num4;
+        int column = dep - 1;
+        double valueRes;
+        double valueResD;
         do
         {
-            num++;
-            double num2 = (double)num;
-            num3 = 0.0;
+            column++;
+            double x = (double)column;
+            valueRes = 0.0;
             double* ptr = res;
             for (int i = 6; i >= 0; i--)
             {
-                num3 += Math.Pow(num2, (double)i) * (*ptr);
+                valueRes += Math.Pow(x, (double)i) * (*ptr);
                 ptr++;
             }
-            num4 = 0.0;
+            valueResD = 0.0;
             double* ptr2 = resD;
             for (int j = 6; j >= 0; j--)
             {
-                num4 += Math.Pow(num2, (double)j) * (*ptr2);
+                valueResD += Math.Pow(x, (double)j) * (*ptr2);
                 ptr2++;
             }
         }
-        while (num3 < num4);
+        while (valueRes < valueResD);
         // Remembers the upper crossing column before the second search reuses the evaluation
         // variables.
-        int num5 = num;
-        int num6 = dep - 1;
-        double num7;
-        double num8;
+        int upperColumn = column;
+        int lowerColumn = dep - 1;
+        double valueResLow;
+        double valueResLowD;
         do
         {
-            num6++;
-            double num2 = (double)num6;
-            num7 = 0.0;
+            lowerColumn++;
+            double x = (double)lowerColumn;
+            valueResLow = 0.0;
             double* ptr3 = resLow;
             for (int k = 6; k >= 0; k--)
             {
-                num7 += Math.Pow(num2, (double)k) * (*ptr3);
+                valueResLow += Math.Pow(x, (double)k) * (*ptr3);
                 ptr3++;
             }
-            num8 = 0.0;
+            valueResLowD = 0.0;
             double* ptr4 = resLowD;
             for (int l = 6; l >= 0; l--)
             {
-                num8 += Math.Pow(num2, (double)l) * (*ptr4);
+                valueResLowD += Math.Pow(x, (double)l) * (*ptr4);
                 ptr4++;
             }
         }
-        while (num7 > num8);
+        while (valueResLow > valueResLowD);
         // Horizontal distance between the two crossing columns.
-        double num11 = (double)Math.Abs(num5 - num6);
-        double num9 = 0.0;
+        double columnGap = (double)Math.Abs(upperColumn - lowerColumn);
+        double lowerRow = 0.0;
         double* ptr5 = resLow;
         for (int m = 6; m >= 0; m--)
         {
-            num9 += Math.Pow((double)num6, (double)m) * (*ptr5);
+            lowerRow += Math.Pow((double)lowerColumn, (double)m) * (*ptr5);
             ptr5++;
         }
-        double num10 = 0.0;
+        double upperRow = 0.0;
         double* ptr6 = res;
         for (int n = 6; n >= 0; n--)
         {
-            num10 += Math.Pow((double)num5, (double)n) * (*ptr6);
+            upperRow += Math.Pow((double)upperColumn, (double)n) * (*ptr6);
             ptr6++;
         }
         // Vertical distance between the lower curve at its crossing and the upper curve at its
         // crossing. When it is 0 and the column gap is not, Atan returns π/2 and the result is
         // −180. When both are 0, the result is NaN.
-        double num12 = Math.Abs(num9 - num10);
+        double rowGap = Math.Abs(lowerRow - upperRow);
         // −360/π is −2·(180/π). The arctangent is converted to degrees, doubled and negated. For
         // example, a gap of 10 columns over 100 rows gives atan(0.1) = 5.71°, which returns
         // −11.42.
-        return Math.Atan(num11 / num12) * -360.0 / 3.141592653589793;
+        return Math.Atan(columnGap / rowGap) * -360.0 / Math.PI;
     }
 
     /// <summary>
@@ -680,10 +680,10 @@ internal partial class Module1
         {
             // The polar curve is centered on the middle column. For example, j_deb=100 and
             // j_fin=301 give 200.
-            int num2 = (int)((double)(j_deb + j_fin) * 0.5);
+            int center = (int)((double)(j_deb + j_fin) * 0.5);
             for (int i = j_deb; i < j_fin; i++)
             {
-                ddin[i] = Module1.evaluate_pol_theta(res, (double)i, pu, num2);
+                ddin[i] = Module1.evaluate_pol_theta(res, (double)i, pu, center);
                 // The polar form has no slope computed here, so the slope table is zeroed rather
                 // than left stale.
                 ddprimin[i] = 0.0;
@@ -694,14 +694,14 @@ internal partial class Module1
         double y = (double)(j_fin - j_deb);
         for (int i2 = j_deb; i2 <= j_fin; i2++)
         {
-            double num5 = 0.0;
+            double value = 0.0;
             double u = (double)i2;
             double t = (u - start) / y;
             for (int j = 0; j <= 6; j++)
             {
-                num5 += Module1.B_i_t(j, t) * res[j];
+                value += Module1.B_i_t(j, t) * res[j];
             }
-            ddin[i2] = num5;
+            ddin[i2] = value;
             // Passing curve=2 selects the Bézier branch of evaluate_pol_prim with the same
             // j_deb..j_fin span as the values above, so value and slope stay consistent.
             ddprimin[i2] = Module1.evaluate_pol_prim(res, u, j_deb, j_fin, 2);
@@ -718,14 +718,14 @@ internal partial class Module1
         double end = (double)j_fin;
         for (int i = j_deb; i <= j_fin; i++)
         {
-            double num2 = 0.0;
+            double value = 0.0;
             double u = (double)i;
             double x = (u - 0.0) / end;
             for (int j = 0; j <= 6; j++)
             {
-                num2 += Module1.B_i_t(j, x) * res[j];
+                value += Module1.B_i_t(j, x) * res[j];
             }
-            ddin[i] = num2;
+            ddin[i] = value;
             ddprimin[i] = Module1.evaluate_pol_prim(res, u, 0, j_fin, 2);
         }
     }
@@ -741,14 +741,14 @@ internal partial class Module1
         double y = (double)(nbc - j_deb);
         for (int i = j_deb; i <= j_fin; i++)
         {
-            double num2 = 0.0;
+            double value = 0.0;
             double u = (double)i;
             double x = (u - start) / y;
             for (int j = 0; j <= 6; j++)
             {
-                num2 += Module1.B_i_t(j, x) * res[j];
+                value += Module1.B_i_t(j, x) * res[j];
             }
-            ddin[i] = num2;
+            ddin[i] = value;
             ddprimin[i] = Module1.evaluate_pol_prim(res, u, j_deb, nbc, 2);
         }
     }
@@ -785,9 +785,9 @@ internal partial class Module1
     /// </summary>
     internal unsafe static double func_integrateH(int u, double* h, double* hprim, double focale, int pv)
     {
-        double num = h[u] - hprim[u] * (double)(u - pv);
-        double num2 = h[u];
-        return Math.Sqrt(focale * focale * hprim[u] * hprim[u] + num * num) / (num2 * num2);
+        double tangentHeight = h[u] - hprim[u] * (double)(u - pv);
+        double height = h[u];
+        return Math.Sqrt(focale * focale * hprim[u] * hprim[u] + tangentHeight * tangentHeight) / (height * height);
     }
 
     /// <summary>
@@ -796,21 +796,21 @@ internal partial class Module1
     /// </summary>
     internal unsafe static double g_primH(double* hres, double xx_inv_t, double t, double H, double focale, int j_deb, int j_fin, int pv, int curve)
     {
-        double num2;
-        double num3;
+        double height;
+        double slope;
         if (curve == 0)
         {
-            num2 = Module1.evaluate_pol(hres, xx_inv_t, 0, 0, 0);
-            num3 = Module1.evaluate_pol_prim(hres, xx_inv_t, 0, 0, 0);
+            height = Module1.evaluate_pol(hres, xx_inv_t, 0, 0, 0);
+            slope = Module1.evaluate_pol_prim(hres, xx_inv_t, 0, 0, 0);
         }
         else
         {
-            num2 = Module1.evaluate_polB(hres, t);
-            num3 = Module1.evaluate_pol_primB(hres, t, j_fin - j_deb);
+            height = Module1.evaluate_polB(hres, t);
+            slope = Module1.evaluate_pol_primB(hres, t, j_fin - j_deb);
         }
         // h − h'·(x − pv) is the height of the tangent line at the reference column.
-        double num4 = num2 - (xx_inv_t - (double)pv) * num3;
-        return num2 * num2 / (Math.Sqrt(focale * focale * num3 * num3 + num4 * num4) * H);
+        double tangentHeight = height - (xx_inv_t - (double)pv) * slope;
+        return height * height / (Math.Sqrt(focale * focale * slope * slope + tangentHeight * tangentHeight) * H);
     }
 
     /// <summary>
@@ -819,15 +819,15 @@ internal partial class Module1
     /// </summary>
     internal unsafe static double g_prim(double* ddr, int Lj, double xx_inv_t, double yd1, double focale, int j_deb, int j_fin, int pu, int curve)
     {
-        double num = (double)pu - Module1.evaluate_pol(ddr, xx_inv_t, j_deb, j_fin, curve);
-        double num2 = -Module1.evaluate_pol_prim(ddr, xx_inv_t, j_deb, j_fin, curve);
+        double distance = (double)pu - Module1.evaluate_pol(ddr, xx_inv_t, j_deb, j_fin, curve);
+        double slope = -Module1.evaluate_pol_prim(ddr, xx_inv_t, j_deb, j_fin, curve);
         if (curve == 0)
         {
-            double num3 = num - (xx_inv_t - (double)Lj) * num2;
-            return num * num / (Math.Sqrt(focale * focale * num2 * num2 + num3 * num3) * yd1);
+            double powerTangentHeight = distance - (xx_inv_t - (double)Lj) * slope;
+            return distance * distance / (Math.Sqrt(focale * focale * slope * slope + powerTangentHeight * powerTangentHeight) * yd1);
         }
-        double num4 = num - (xx_inv_t - (double)Lj) * num2;
-        return num * num / (Math.Sqrt(focale * focale * num2 * num2 + num4 * num4) * yd1);
+        double tangentHeight = distance - (xx_inv_t - (double)Lj) * slope;
+        return distance * distance / (Math.Sqrt(focale * focale * slope * slope + tangentHeight * tangentHeight) * yd1);
     }
 
     /// <summary>
@@ -843,9 +843,9 @@ internal partial class Module1
         }
         if ((double)Math.Abs(x) < 2.0)
         {
-            double num = Math.Pow((double)Math.Abs(x), 3.0) * -1.0;
+            double negativeCube = Math.Pow((double)Math.Abs(x), 3.0) * -1.0;
             // Subtracting −5·|x|² and −4 adds them, which gives the outer-lobe polynomial above.
-            return (float)(num - Math.Pow((double)Math.Abs(x), 2.0) * -5.0 - (double)Math.Abs(x) * 8.0 - -4.0);
+            return (float)(negativeCube - Math.Pow((double)Math.Abs(x), 2.0) * -5.0 - (double)Math.Abs(x) * 8.0 - -4.0);
         }
         return 0f;
     }
