@@ -146,7 +146,7 @@ namespace BookCorrection.Tests
                 for (int i = 0; i < boxes[k].Length; i++)
                     refused[k].Field<TextBox>(boxes[k][i]).Text = i == boxes[k].Length - 1 ? "x" : "7";
                 refused[k].Show();
-                refused[k].Field<Button>("Cancel_Btn").PerformClick();
+                refused[k].Field<Button>("Ok_Btn").PerformClick();
                 Assert.Equal(DialogResult.None, refused[k].DialogResult);
                 refused[k].Close();
             }

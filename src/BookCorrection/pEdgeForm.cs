@@ -9,8 +9,8 @@ namespace BookCorrection
 	/// </summary>
 	public class pEdgeForm : System.Windows.Forms.Form
 	{
-		private System.Windows.Forms.Button Ok_Btn;
 		private System.Windows.Forms.Button Cancel_Btn;
+		private System.Windows.Forms.Button Ok_Btn;
 		private System.Windows.Forms.GroupBox config_grp;
 		private System.Windows.Forms.Label Repeat_lbl;
 		private System.Windows.Forms.TextBox input_tbx;
@@ -66,34 +66,34 @@ namespace BookCorrection
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.Ok_Btn = new System.Windows.Forms.Button();
 			this.Cancel_Btn = new System.Windows.Forms.Button();
+			this.Ok_Btn = new System.Windows.Forms.Button();
 			this.config_grp = new System.Windows.Forms.GroupBox();
 			this.Repeat_lbl = new System.Windows.Forms.Label();
 			this.input_tbx = new System.Windows.Forms.TextBox();
 			this.config_grp.SuspendLayout();
 			this.SuspendLayout();
 			// 
-			// Ok_Btn
-			// 
-			this.Ok_Btn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.Ok_Btn.Location = new System.Drawing.Point(157, 131);
-			this.Ok_Btn.Name = "Ok_Btn";
-			this.Ok_Btn.Size = new System.Drawing.Size(64, 23);
-			this.Ok_Btn.TabIndex = 25;
-			this.Ok_Btn.Text = "Cancel";
-			this.Ok_Btn.UseVisualStyleBackColor = true;
-			// 
 			// Cancel_Btn
 			// 
-			this.Cancel_Btn.DialogResult = System.Windows.Forms.DialogResult.OK;
-			this.Cancel_Btn.Location = new System.Drawing.Point(87, 131);
+			this.Cancel_Btn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.Cancel_Btn.Location = new System.Drawing.Point(157, 131);
 			this.Cancel_Btn.Name = "Cancel_Btn";
 			this.Cancel_Btn.Size = new System.Drawing.Size(64, 23);
-			this.Cancel_Btn.TabIndex = 24;
-			this.Cancel_Btn.Text = "OK";
+			this.Cancel_Btn.TabIndex = 25;
+			this.Cancel_Btn.Text = "Cancel";
 			this.Cancel_Btn.UseVisualStyleBackColor = true;
-			this.Cancel_Btn.Click += new System.EventHandler(this.Cancel_btn_Click);
+			// 
+			// Ok_Btn
+			// 
+			this.Ok_Btn.DialogResult = System.Windows.Forms.DialogResult.OK;
+			this.Ok_Btn.Location = new System.Drawing.Point(87, 131);
+			this.Ok_Btn.Name = "Ok_Btn";
+			this.Ok_Btn.Size = new System.Drawing.Size(64, 23);
+			this.Ok_Btn.TabIndex = 24;
+			this.Ok_Btn.Text = "OK";
+			this.Ok_Btn.UseVisualStyleBackColor = true;
+			this.Ok_Btn.Click += new System.EventHandler(this.Ok_btn_Click);
 			// 
 			// config_grp
 			// 
@@ -127,8 +127,8 @@ namespace BookCorrection
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.BackColor = System.Drawing.Color.Lavender;
 			this.ClientSize = new System.Drawing.Size(307, 167);
-			this.Controls.Add(this.Ok_Btn);
 			this.Controls.Add(this.Cancel_Btn);
+			this.Controls.Add(this.Ok_Btn);
 			this.Controls.Add(this.config_grp);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.Name = "pEdgeForm";
@@ -141,7 +141,7 @@ namespace BookCorrection
 		}
 		#endregion
 
-		private unsafe void Cancel_btn_Click(object sender, System.EventArgs e)
+		private unsafe void Ok_btn_Click(object sender, System.EventArgs e)
 		{
 			// A value that is not a number keeps the dialog open.
 			double value;

@@ -9,8 +9,8 @@ namespace BookCorrection
 	/// </summary>
 	public class pModulateForm : System.Windows.Forms.Form
 	{
-		private System.Windows.Forms.Button Ok_Btn;
 		private System.Windows.Forms.Button Cancel_Btn;
+		private System.Windows.Forms.Button Ok_Btn;
 		private System.Windows.Forms.GroupBox config_grp;
 		private System.Windows.Forms.TextBox beta_tbx;
 		private System.Windows.Forms.Label beta_lbl;
@@ -74,8 +74,8 @@ namespace BookCorrection
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.Ok_Btn = new System.Windows.Forms.Button();
 			this.Cancel_Btn = new System.Windows.Forms.Button();
+			this.Ok_Btn = new System.Windows.Forms.Button();
 			this.config_grp = new System.Windows.Forms.GroupBox();
 			this.valueSd_tbx = new System.Windows.Forms.TextBox();
 			this.Repeat_lbl = new System.Windows.Forms.Label();
@@ -86,26 +86,26 @@ namespace BookCorrection
 			this.config_grp.SuspendLayout();
 			this.SuspendLayout();
 			// 
-			// Ok_Btn
-			// 
-			this.Ok_Btn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.Ok_Btn.Location = new System.Drawing.Point(157, 159);
-			this.Ok_Btn.Name = "Ok_Btn";
-			this.Ok_Btn.Size = new System.Drawing.Size(64, 23);
-			this.Ok_Btn.TabIndex = 28;
-			this.Ok_Btn.Text = "Cancel";
-			this.Ok_Btn.UseVisualStyleBackColor = true;
-			// 
 			// Cancel_Btn
 			// 
-			this.Cancel_Btn.DialogResult = System.Windows.Forms.DialogResult.OK;
-			this.Cancel_Btn.Location = new System.Drawing.Point(87, 159);
+			this.Cancel_Btn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.Cancel_Btn.Location = new System.Drawing.Point(157, 159);
 			this.Cancel_Btn.Name = "Cancel_Btn";
 			this.Cancel_Btn.Size = new System.Drawing.Size(64, 23);
-			this.Cancel_Btn.TabIndex = 27;
-			this.Cancel_Btn.Text = "OK";
+			this.Cancel_Btn.TabIndex = 28;
+			this.Cancel_Btn.Text = "Cancel";
 			this.Cancel_Btn.UseVisualStyleBackColor = true;
-			this.Cancel_Btn.Click += new System.EventHandler(this.Cancel_btn_Click);
+			// 
+			// Ok_Btn
+			// 
+			this.Ok_Btn.DialogResult = System.Windows.Forms.DialogResult.OK;
+			this.Ok_Btn.Location = new System.Drawing.Point(87, 159);
+			this.Ok_Btn.Name = "Ok_Btn";
+			this.Ok_Btn.Size = new System.Drawing.Size(64, 23);
+			this.Ok_Btn.TabIndex = 27;
+			this.Ok_Btn.Text = "OK";
+			this.Ok_Btn.UseVisualStyleBackColor = true;
+			this.Ok_Btn.Click += new System.EventHandler(this.Ok_btn_Click);
 			// 
 			// config_grp
 			// 
@@ -175,8 +175,8 @@ namespace BookCorrection
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.BackColor = System.Drawing.Color.Lavender;
 			this.ClientSize = new System.Drawing.Size(304, 190);
-			this.Controls.Add(this.Ok_Btn);
 			this.Controls.Add(this.Cancel_Btn);
+			this.Controls.Add(this.Ok_Btn);
 			this.Controls.Add(this.config_grp);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.Name = "pModulateForm";
@@ -194,7 +194,7 @@ namespace BookCorrection
 		/// every box parses; else nothing is written and the dialog stays open. Parsing uses the
 		/// current culture.
 		/// </summary>
-		private unsafe void Cancel_btn_Click(object sender, System.EventArgs e)
+		private unsafe void Ok_btn_Click(object sender, System.EventArgs e)
 		{
 			double alphaValue, betaValue, sd;
 			if (double.TryParse(alpha_tbx.Text, out alphaValue) && double.TryParse(beta_tbx.Text, out betaValue) && double.TryParse(valueSd_tbx.Text, out sd))

@@ -9,11 +9,10 @@ namespace BookCorrection
 	public class pOCRForm : System.Windows.Forms.Form
 	{
 		/// <summary>
-		/// Here Cancel_Btn is the button labelled "OK" and Ok_Btn the one labelled "Cancel".
-		/// Neither has a Click handler, so the dialog only returns a DialogResult.
+		/// Neither button has a Click handler, so the dialog only returns a DialogResult.
 		/// </summary>
-		private System.Windows.Forms.Button Ok_Btn;
 		private System.Windows.Forms.Button Cancel_Btn;
+		private System.Windows.Forms.Button Ok_Btn;
 		private System.Windows.Forms.GroupBox config_grp;
 		private System.Windows.Forms.TextBox DifMax_tbx;
 		private System.Windows.Forms.Label DifMax_lbl;
@@ -71,8 +70,8 @@ namespace BookCorrection
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.Ok_Btn = new System.Windows.Forms.Button();
 			this.Cancel_Btn = new System.Windows.Forms.Button();
+			this.Ok_Btn = new System.Windows.Forms.Button();
 			this.config_grp = new System.Windows.Forms.GroupBox();
 			this.valueSd_tbx = new System.Windows.Forms.TextBox();
 			this.Repeat_lbl = new System.Windows.Forms.Label();
@@ -83,25 +82,25 @@ namespace BookCorrection
 			this.config_grp.SuspendLayout();
 			this.SuspendLayout();
 			// 
-			// Ok_Btn
-			// 
-			this.Ok_Btn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.Ok_Btn.Location = new System.Drawing.Point(157, 159);
-			this.Ok_Btn.Name = "Ok_Btn";
-			this.Ok_Btn.Size = new System.Drawing.Size(64, 23);
-			this.Ok_Btn.TabIndex = 31;
-			this.Ok_Btn.Text = "Cancel";
-			this.Ok_Btn.UseVisualStyleBackColor = true;
-			// 
 			// Cancel_Btn
 			// 
-			this.Cancel_Btn.DialogResult = System.Windows.Forms.DialogResult.OK;
-			this.Cancel_Btn.Location = new System.Drawing.Point(87, 159);
+			this.Cancel_Btn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.Cancel_Btn.Location = new System.Drawing.Point(157, 159);
 			this.Cancel_Btn.Name = "Cancel_Btn";
 			this.Cancel_Btn.Size = new System.Drawing.Size(64, 23);
-			this.Cancel_Btn.TabIndex = 30;
-			this.Cancel_Btn.Text = "OK";
+			this.Cancel_Btn.TabIndex = 31;
+			this.Cancel_Btn.Text = "Cancel";
 			this.Cancel_Btn.UseVisualStyleBackColor = true;
+			// 
+			// Ok_Btn
+			// 
+			this.Ok_Btn.DialogResult = System.Windows.Forms.DialogResult.OK;
+			this.Ok_Btn.Location = new System.Drawing.Point(87, 159);
+			this.Ok_Btn.Name = "Ok_Btn";
+			this.Ok_Btn.Size = new System.Drawing.Size(64, 23);
+			this.Ok_Btn.TabIndex = 30;
+			this.Ok_Btn.Text = "OK";
+			this.Ok_Btn.UseVisualStyleBackColor = true;
 			// 
 			// config_grp
 			// 
@@ -171,8 +170,8 @@ namespace BookCorrection
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.BackColor = System.Drawing.Color.Lavender;
 			this.ClientSize = new System.Drawing.Size(309, 189);
-			this.Controls.Add(this.Ok_Btn);
 			this.Controls.Add(this.Cancel_Btn);
+			this.Controls.Add(this.Ok_Btn);
 			this.Controls.Add(this.config_grp);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
 			this.Name = "pOCRForm";
