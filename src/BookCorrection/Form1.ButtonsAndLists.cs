@@ -345,7 +345,7 @@ namespace BookCorrection
 		// Bookbutton =============================================
 		
 		
-		void button1_Click(object objSender, EventArgs evtArgs)
+		void buttonBook_Click(object objSender, EventArgs evtArgs)
 		{
 			try
 			{
@@ -356,7 +356,7 @@ namespace BookCorrection
 				   vider=false;
 				
 				project=3;
-				tempPro="b";
+				projectLetter="b";
 		        bool_save=false;
 		        bool_file=true;
 				buttonUnfold.Enabled=false;
@@ -365,7 +365,7 @@ namespace BookCorrection
 			catch(Exception)
 			  { MessageBox.Show("There was an error when opening the image.\nThe format of the image is not supported.","Opening Error",MessageBoxButtons.OK,MessageBoxIcon.Error);}
 		}
-		void button1_MouseEnter(object objSender, EventArgs evtArgs)
+		void buttonBook_MouseEnter(object objSender, EventArgs evtArgs)
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 		    Image old = this.buttonBook.Image;
@@ -373,7 +373,7 @@ namespace BookCorrection
 		    if (old != null) old.Dispose();
 		}
 		
-		void button1_MouseLeave(object objSender, EventArgs evtArgs)
+		void buttonBook_MouseLeave(object objSender, EventArgs evtArgs)
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 		    Image old = this.buttonBook.Image;
@@ -974,7 +974,7 @@ namespace BookCorrection
 			   vider=false;
 			
 		    project=2;
-			tempPro="c";
+			projectLetter="c";
 		    bool_save=false;
 		    bool_file=true;
 			buttonUnfold.Enabled=false;
@@ -1004,7 +1004,7 @@ namespace BookCorrection
 		    if (old != null) old.Dispose();
 		}
 		
-		void button_MouseEnter(object objSender, EventArgs evtArgs)
+		void buttonSave_MouseEnter(object objSender, EventArgs evtArgs)
 		{	
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 		    Image old = this.buttonSave.Image;
@@ -1012,7 +1012,7 @@ namespace BookCorrection
 		    if (old != null) old.Dispose();
 		}
 		
-		void button_MouseLeave(object objSender, EventArgs evtArgs)
+		void buttonSave_MouseLeave(object objSender, EventArgs evtArgs)
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
 		    Image old = this.buttonSave.Image;
@@ -1145,7 +1145,7 @@ namespace BookCorrection
 			   vider=false;
 			
 		    project=1;
-			tempPro="d";
+			projectLetter="d";
 		    bool_save=false;
 		    bool_file=true;
 			buttonUnfold.Enabled=false;
@@ -1231,10 +1231,10 @@ namespace BookCorrection
             }
             
               // input
-			  fsin=new FileStream(tempBuf + @"\Bitmap\input\"+tempPro+ @"in"+ end+".png",FileMode.Open, FileAccess.Read);
+			  fsin=new FileStream(samplesFolder + @"\Bitmap\input\"+projectLetter+ @"in"+ end+".png",FileMode.Open, FileAccess.Read);
 	         // fsin and fsinP stay open because Image.FromStream needs its stream for the life of
 	         // the image; fsinP and fsoutP are opened but no image is made from them here.
-	         fsinP=new FileStream(tempBuf + @"\Bitmap\input\"+tempPro+ @"in"+ end+"1.png",FileMode.Open, FileAccess.Read);
+	         fsinP=new FileStream(samplesFolder + @"\Bitmap\input\"+projectLetter+ @"in"+ end+"1.png",FileMode.Open, FileAccess.Read);
 	         pictureBoxDin.Image =  Image.FromStream(fsin);
 	         if (oldIn != null) oldIn.Close();
 	         if (oldInP != null) oldInP.Close();
@@ -1272,14 +1272,14 @@ namespace BookCorrection
 			    else
 			      extSplit="";
               
-	              fsout=new FileStream(tempBuf + @"\Bitmap\"+image+@"\"+tempPro+ @"out"+ extSplit + extImage+end+".png", FileMode.Open, FileAccess.Read);
-			      fsoutP=new FileStream(tempBuf + @"\Bitmap\"+image+@"\"+tempPro+ @"out"+ extSplit + extImage + end +"p"+".png", FileMode.Open, FileAccess.Read);
+	              fsout=new FileStream(samplesFolder + @"\Bitmap\"+image+@"\"+projectLetter+ @"out"+ extSplit + extImage+end+".png", FileMode.Open, FileAccess.Read);
+			      fsoutP=new FileStream(samplesFolder + @"\Bitmap\"+image+@"\"+projectLetter+ @"out"+ extSplit + extImage + end +"p"+".png", FileMode.Open, FileAccess.Read);
 			      pictureBox.Image =Image.FromStream(fsout);
                }
                else
                {
-	               fsout=new FileStream(tempBuf + @"\Bitmap\"+image+@"\"+tempPro+ @"out" + extImage + end + ".png" , FileMode.Open, FileAccess.Read);
-			      fsoutP=new FileStream(tempBuf + @"\Bitmap\"+image+@"\"+tempPro+ @"out" + extImage + end + "p" + ".png", FileMode.Open, FileAccess.Read);
+	               fsout=new FileStream(samplesFolder + @"\Bitmap\"+image+@"\"+projectLetter+ @"out" + extImage + end + ".png" , FileMode.Open, FileAccess.Read);
+			      fsoutP=new FileStream(samplesFolder + @"\Bitmap\"+image+@"\"+projectLetter+ @"out" + extImage + end + "p" + ".png", FileMode.Open, FileAccess.Read);
                    pictureBox.Image =Image.FromStream(fsout);
               }
               if (oldOut != null) oldOut.Close();

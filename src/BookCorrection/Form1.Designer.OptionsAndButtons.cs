@@ -847,9 +847,9 @@ namespace BookCorrection
             this.toolTipListOut.SetToolTip(this.buttonSave, resources.GetString("buttonSave.ToolTip6"));
             this.toolTipOutSmall.SetToolTip(this.buttonSave, resources.GetString("buttonSave.ToolTip7"));
             this.buttonSave.UseVisualStyleBackColor = false;
-            this.buttonSave.MouseLeave += new System.EventHandler(this.button_MouseLeave);
+            this.buttonSave.MouseLeave += new System.EventHandler(this.buttonSave_MouseLeave);
             this.buttonSave.Click += new System.EventHandler(this.buttonSave_Click);
-            this.buttonSave.MouseEnter += new System.EventHandler(this.button_MouseEnter);
+            this.buttonSave.MouseEnter += new System.EventHandler(this.buttonSave_MouseEnter);
             // 
             // pictureBox3
             // 

@@ -752,7 +752,7 @@ namespace BookCorrection
             this.bookToolStripMenuItem.BackgroundImage = null;
             this.bookToolStripMenuItem.Name = "bookToolStripMenuItem";
             this.bookToolStripMenuItem.ShortcutKeyDisplayString = null;
-            this.bookToolStripMenuItem.Click += new System.EventHandler(this.button1_Click);
+            this.bookToolStripMenuItem.Click += new System.EventHandler(this.buttonBook_Click);
             // 
             // toolStripSeparator15
             // 

@@ -666,11 +666,11 @@ namespace BookCorrection
             this.toolTipListOut.SetToolTip(this.buttonBook, resources.GetString("buttonBook.ToolTip6"));
             this.toolTipOutSmall.SetToolTip(this.buttonBook, resources.GetString("buttonBook.ToolTip7"));
             this.buttonBook.UseVisualStyleBackColor = false;
-            this.buttonBook.MouseLeave += new System.EventHandler(this.button1_MouseLeave);
-            this.buttonBook.Click += new System.EventHandler(this.button1_Click);
+            this.buttonBook.MouseLeave += new System.EventHandler(this.buttonBook_MouseLeave);
+            this.buttonBook.Click += new System.EventHandler(this.buttonBook_Click);
             this.buttonBook.DragDrop += new System.Windows.Forms.DragEventHandler(this.buttonBook_DragDrop);
             this.buttonBook.DragEnter += new System.Windows.Forms.DragEventHandler(this.button_DragEnter);
-            this.buttonBook.MouseEnter += new System.EventHandler(this.button1_MouseEnter);
+            this.buttonBook.MouseEnter += new System.EventHandler(this.buttonBook_MouseEnter);
             // 
             // pictureBox
             // 

@@ -562,7 +562,7 @@ namespace BookCorrection
                 else vider = false;
 
                 this.project = 4;
-                this.tempPro = "w";
+                this.projectLetter = "w";
 
                 this.bool_save = false;
                 this.bool_file = true;
@@ -629,7 +629,7 @@ namespace BookCorrection
                         this.documentIsFlatToolStripMenuItem.Enabled = true;
                         this.documentIsFlatToolStripMenuItem1.Enabled = true;
                         this.project = 4;
-                        this.tempPro = "w";
+                        this.projectLetter = "w";
 
                         this.bool_save = false;
                         this.bool_file = true;

@@ -407,10 +407,10 @@ namespace BookCorrection
                         this.loadProjectSettingsToolStripMenuItem.Enabled = true;                        
                         this.toolStripMenuSkew.Enabled = false;
                         this.skewCorrectionToolStripMenuItem.Enabled = false;
-                        // tempPro's letter goes together with the project code: d with 1, c with
+                        // projectLetter goes together with the project code: d with 1, c with
                         // 2, b with 3.
                         this.project = 1;
-                        tempPro = "d";
+                        projectLetter = "d";
                         // A new run clears bool_save, so closing immediately afterward does not
                         // ask about deleting output.
                         this.bool_save = false;
@@ -472,7 +472,7 @@ namespace BookCorrection
                         this.documentIsFlatToolStripMenuItem.Enabled = false;
                         this.documentIsFlatToolStripMenuItem1.Enabled = false;
                         this.project = 3;
-                        tempPro = "b";
+                        projectLetter = "b";
                         this.bool_save = false;
                         this.bool_file = true;
                         this.toolStripMenuSkew.Enabled = true;
@@ -535,7 +535,7 @@ namespace BookCorrection
                         this.documentIsFlatToolStripMenuItem.Enabled = true;
                         this.documentIsFlatToolStripMenuItem1.Enabled = true;
                         this.project = 2;
-                        tempPro = "c";
+                        projectLetter = "c";
                         this.bool_save = false;
                         this.bool_file = true;
                         this.saveProjectSettingsToolStripMenuItem.Enabled = true;
@@ -604,7 +604,7 @@ namespace BookCorrection
                         this.toolStripMenuSkew.Enabled = false;
                         this.skewCorrectionToolStripMenuItem.Enabled = false;
                         this.project = 1;
-                        tempPro = "d";
+                        projectLetter = "d";
                         this.bool_save = false;
                         this.bool_file = true;
 					this.statusChange(true);
@@ -661,7 +661,7 @@ namespace BookCorrection
                         this.documentIsFlatToolStripMenuItem.Enabled = false;
                                         this.documentIsFlatToolStripMenuItem1.Enabled = false;
                     this.project = 3;
-                        tempPro = "b";
+                        projectLetter = "b";
                         this.bool_save = false;
                         this.bool_file = true;
                     this.toolStripMenuSkew.Enabled = true;
@@ -723,7 +723,7 @@ namespace BookCorrection
                                         this.documentIsFlatToolStripMenuItem.Enabled = true;
                     this.documentIsFlatToolStripMenuItem1.Enabled = true;
                     this.project = 2;
-                        tempPro = "c";
+                        projectLetter = "c";
                         this.bool_save = false;
                         this.bool_file = true;
                         this.saveProjectSettingsToolStripMenuItem.Enabled = true;

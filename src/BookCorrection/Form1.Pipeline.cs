@@ -20,7 +20,7 @@ namespace BookCorrection
         {
             myDocDirectory = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "BookCorrection");
             Directory.CreateDirectory(myDocDirectory);
-            tempBuf = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
+            samplesFolder = AppDomain.CurrentDomain.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar);
 
             // Under Mono the menus' combo and text boxes are left to their finalizers, which
             // crash the exit once the drawing library is gone: the form's container disposes them.

@@ -95,8 +95,8 @@ namespace BookCorrection
         private uint u_prm2 = 0;
         private uint u_prm3 = 0;
         private string s_prm = "";
-        private string tempBuf;
-        private string tempPro;
+        private string samplesFolder;
+        private string projectLetter;
 
         private int prm_contour_method;
         private int prm_focale;
