@@ -176,9 +176,9 @@ internal unsafe partial class Module1
     }
 
     /// <summary>
-    /// Flattens the page found by FindPageBorders: samples the border curves into per-column tables of rows and
-    /// slopes, unrolls the horizontal position by integrating func_integrateH with the focal length,
-    /// and resamples the source between the two borders with the quality's interpolation. A book
+    /// Flattens the page found by FindPageBorders: samples the border curves into per-column
+    /// tables of rows and slopes, unrolls the horizontal position by integrating func_integrateH
+    /// with the focal length, and resamples the source between the two borders with the quality's interpolation. A book
     /// gives its left page in outLeft and its right page in outRight.
     /// </summary>
     internal static void FlattenPage(ImageSnap* snap)
