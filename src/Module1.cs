@@ -335,7 +335,7 @@ internal partial class Module1
         int iFactorial = Module1.factorial(i);
         // The integer division is exact because C(6,i) is always a whole number (1, 6, 15, 20, 15,
         // 6, 1), so no precision is lost before the cast to double.
-        return Math.Pow(1.0 - t, (double)complement) * (Math.Pow(t, (double)i) * (double)(sixFactorial / (iFactorial * complementFactorial)));
+        return Math.Pow(1.0 - t, complement) * (Math.Pow(t, i) * (double)(sixFactorial / (iFactorial * complementFactorial)));
     }
 
     /// <summary>
@@ -350,15 +350,15 @@ internal partial class Module1
         int complement = 6 - i;
         int complementFactorial = Module1.factorial(complement);
         int iFactorial = Module1.factorial(i);
-        double exponent = (double)i;
+        double exponent = i;
         // First product-rule term: derivative of t^i times (1−t)^(6−i).
-        double firstFactor = Math.Pow(t, (double)(i - 1)) * exponent;
-        double complementExponent = (double)complement;
+        double firstFactor = Math.Pow(t, i - 1) * exponent;
+        double complementExponent = complement;
         double oneMinusT = 1.0 - t;
         double firstTerm = Math.Pow(oneMinusT, complementExponent) * firstFactor;
         // Second term: t^i times the derivative of (1−t)^(6−i), which carries a minus sign and the
         // factor (6−i).
-        return (firstTerm - Math.Pow(oneMinusT, (double)(5 - i)) * (Math.Pow(t, exponent) * complementExponent)) * (double)(sixFactorial / (iFactorial * complementFactorial));
+        return (firstTerm - Math.Pow(oneMinusT, 5 - i) * (Math.Pow(t, exponent) * complementExponent)) * (double)(sixFactorial / (iFactorial * complementFactorial));
     }
 
     /// <summary>
@@ -375,7 +375,7 @@ internal partial class Module1
             int fiveFactorial = Module1.factorial(4) * 5;
             int complementFactorial = Module1.factorial(complement);
             int iFactorial = Module1.factorial(i);
-            value = Math.Pow(1.0 - t, (double)complement) * (Math.Pow(t, (double)i) * (double)(fiveFactorial / (iFactorial * complementFactorial)));
+            value = Math.Pow(1.0 - t, complement) * (Math.Pow(t, i) * (double)(fiveFactorial / (iFactorial * complementFactorial)));
         }
         return value;
     }
@@ -392,13 +392,13 @@ internal partial class Module1
         int iMinusOne = i - 1;
         if (iMinusOne >= 0)
         {
-            double firstFactor = Math.Pow(t, (double)iMinusOne) * (double)i;
-            firstTerm = Math.Pow(1.0 - t, (double)(6 - i)) * firstFactor;
+            double firstFactor = Math.Pow(t, iMinusOne) * i;
+            firstTerm = Math.Pow(1.0 - t, 6 - i) * firstFactor;
         }
         int fiveMinusI = 5 - i;
         if (fiveMinusI >= 0)
         {
-            secondTerm = Math.Pow(1.0 - t, (double)fiveMinusI) * (Math.Pow(t, (double)i) * (double)(6 - i));
+            secondTerm = Math.Pow(1.0 - t, fiveMinusI) * (Math.Pow(t, i) * (6 - i));
         }
         int sixFactorial = Module1.factorial(5) * 6;
         int complementFactorial = Module1.factorial(6 - i);
@@ -427,13 +427,13 @@ internal partial class Module1
             // used by every power-form evaluator in this file.
             for (int i = 6; i >= 0; i--)
             {
-                radius += Math.Pow(theta, (double)i) * (*ptr);
+                radius += Math.Pow(theta, i) * (*ptr);
                 ptr++;
             }
         }
-        while (Math.Cos(theta) * radius + (double)Ox > u);
+        while (Math.Cos(theta) * radius + Ox > u);
         // Only the angle reached first is used, so the step size limits precision to about 1°.
-        return (double)pu - Math.Sin(theta) * radius;
+        return pu - Math.Sin(theta) * radius;
     }
 
     /// <summary>
@@ -449,7 +449,7 @@ internal partial class Module1
             double* ptr = res;
             for (int i = 6; i >= 0; i--)
             {
-                value += Math.Pow(u, (double)i) * (*ptr);
+                value += Math.Pow(u, i) * (*ptr);
                 ptr++;
             }
         }
@@ -457,7 +457,7 @@ internal partial class Module1
         {
             // For example, j_deb=100, j_fin=300 and u=150 give t=0.25. j_fin must differ from
             // j_deb, or the division yields an infinity or NaN.
-            double t = (u - (double)j_deb) / (double)(j_fin - j_deb);
+            double t = (u - j_deb) / (j_fin - j_deb);
             for (int j = 0; j <= 6; j++)
             {
                 value += Module1.B_i_t(j, t) * res[j];
@@ -495,7 +495,7 @@ internal partial class Module1
         // Derivative of B6 = t⁶ is 6t⁵.
         slope += Math.Pow(t, 5.0) * (res[6] * 6.0);
         // Derivative of B0 = (1−t)⁶ is −6(1−t)⁵.
-        return (slope - Math.Pow(1.0 - t, 5.0) * (res[0] * 6.0)) / (double)fin_deb;
+        return (slope - Math.Pow(1.0 - t, 5.0) * (res[0] * 6.0)) / fin_deb;
     }
 
     /// <summary>
@@ -511,15 +511,15 @@ internal partial class Module1
             double* ptr = res;
             for (int i = 6; i > 0; i--)
             {
-                slope += Math.Pow(u, (double)(i - 1)) * ((double)i * (*ptr));
+                slope += Math.Pow(u, i - 1) * (i * (*ptr));
                 ptr++;
             }
         }
         else
         {
             // Column span used both to normalize u and to convert d/dt into d/du.
-            double span = (double)(j_fin - j_deb);
-            double t = (u - (double)j_deb) / span;
+            double span = j_fin - j_deb;
+            double t = (u - j_deb) / span;
             slope = 0.0;
             for (int j = 1; j < 6; j++)
             {
@@ -590,19 +590,19 @@ internal partial class Module1
         do
         {
             column++;
-            double x = (double)column;
+            double x = column;
             valueRes = 0.0;
             double* ptr = res;
             for (int i = 6; i >= 0; i--)
             {
-                valueRes += Math.Pow(x, (double)i) * (*ptr);
+                valueRes += Math.Pow(x, i) * (*ptr);
                 ptr++;
             }
             valueResD = 0.0;
             double* ptr2 = resD;
             for (int j = 6; j >= 0; j--)
             {
-                valueResD += Math.Pow(x, (double)j) * (*ptr2);
+                valueResD += Math.Pow(x, j) * (*ptr2);
                 ptr2++;
             }
         }
@@ -616,37 +616,37 @@ internal partial class Module1
         do
         {
             lowerColumn++;
-            double x = (double)lowerColumn;
+            double x = lowerColumn;
             valueResLow = 0.0;
             double* ptr3 = resLow;
             for (int k = 6; k >= 0; k--)
             {
-                valueResLow += Math.Pow(x, (double)k) * (*ptr3);
+                valueResLow += Math.Pow(x, k) * (*ptr3);
                 ptr3++;
             }
             valueResLowD = 0.0;
             double* ptr4 = resLowD;
             for (int l = 6; l >= 0; l--)
             {
-                valueResLowD += Math.Pow(x, (double)l) * (*ptr4);
+                valueResLowD += Math.Pow(x, l) * (*ptr4);
                 ptr4++;
             }
         }
         while (valueResLow > valueResLowD);
         // Horizontal distance between the two crossing columns.
-        double columnGap = (double)Math.Abs(upperColumn - lowerColumn);
+        double columnGap = Math.Abs(upperColumn - lowerColumn);
         double lowerRow = 0.0;
         double* ptr5 = resLow;
         for (int m = 6; m >= 0; m--)
         {
-            lowerRow += Math.Pow((double)lowerColumn, (double)m) * (*ptr5);
+            lowerRow += Math.Pow(lowerColumn, m) * (*ptr5);
             ptr5++;
         }
         double upperRow = 0.0;
         double* ptr6 = res;
         for (int n = 6; n >= 0; n--)
         {
-            upperRow += Math.Pow((double)upperColumn, (double)n) * (*ptr6);
+            upperRow += Math.Pow(upperColumn, n) * (*ptr6);
             ptr6++;
         }
         // Vertical distance between the lower curve at its crossing and the upper curve at its
@@ -670,7 +670,7 @@ internal partial class Module1
         {
             for (int i = j_deb; i < j_fin; i++)
             {
-                double u = (double)i;
+                double u = i;
                 ddin[i] = Module1.evaluate_pol(res, u, 0, 0, 0);
                 ddprimin[i] = Module1.evaluate_pol_prim(res, u, 0, 0, 0);
             }
@@ -680,22 +680,22 @@ internal partial class Module1
         {
             // The polar curve is centered on the middle column. For example, j_deb=100 and
             // j_fin=301 give 200.
-            int center = (int)((double)(j_deb + j_fin) * 0.5);
+            int center = (int)((j_deb + j_fin) * 0.5);
             for (int i = j_deb; i < j_fin; i++)
             {
-                ddin[i] = Module1.evaluate_pol_theta(res, (double)i, pu, center);
+                ddin[i] = Module1.evaluate_pol_theta(res, i, pu, center);
                 // The polar form has no slope computed here, so the slope table is zeroed rather
                 // than left stale.
                 ddprimin[i] = 0.0;
             }
             return;
         }
-        double start = (double)j_deb;
-        double y = (double)(j_fin - j_deb);
+        double start = j_deb;
+        double y = j_fin - j_deb;
         for (int i2 = j_deb; i2 <= j_fin; i2++)
         {
             double value = 0.0;
-            double u = (double)i2;
+            double u = i2;
             double t = (u - start) / y;
             for (int j = 0; j <= 6; j++)
             {
@@ -715,11 +715,11 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void MajPolynomeLeft(double* res, int j_deb, int j_fin, double* ddin, double* ddprimin)
     {
-        double end = (double)j_fin;
+        double end = j_fin;
         for (int i = j_deb; i <= j_fin; i++)
         {
             double value = 0.0;
-            double u = (double)i;
+            double u = i;
             double x = (u - 0.0) / end;
             for (int j = 0; j <= 6; j++)
             {
@@ -737,12 +737,12 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void MajPolynomeRight(double* res, int j_deb, int j_fin, double* ddin, double* ddprimin, int nbc)
     {
-        double start = (double)j_deb;
-        double y = (double)(nbc - j_deb);
+        double start = j_deb;
+        double y = nbc - j_deb;
         for (int i = j_deb; i <= j_fin; i++)
         {
             double value = 0.0;
-            double u = (double)i;
+            double u = i;
             double x = (u - start) / y;
             for (int j = 0; j <= 6; j++)
             {
@@ -785,7 +785,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static double func_integrateH(int u, double* h, double* hprim, double focale, int pv)
     {
-        double tangentHeight = h[u] - hprim[u] * (double)(u - pv);
+        double tangentHeight = h[u] - hprim[u] * (u - pv);
         double height = h[u];
         return Math.Sqrt(focale * focale * hprim[u] * hprim[u] + tangentHeight * tangentHeight) / (height * height);
     }
@@ -809,7 +809,7 @@ internal partial class Module1
             slope = Module1.evaluate_pol_primB(hres, t, j_fin - j_deb);
         }
         // h − h'·(x − pv) is the height of the tangent line at the reference column.
-        double tangentHeight = height - (xx_inv_t - (double)pv) * slope;
+        double tangentHeight = height - (xx_inv_t - pv) * slope;
         return height * height / (Math.Sqrt(focale * focale * slope * slope + tangentHeight * tangentHeight) * H);
     }
 
@@ -819,14 +819,14 @@ internal partial class Module1
     /// </summary>
     internal unsafe static double g_prim(double* ddr, int Lj, double xx_inv_t, double yd1, double focale, int j_deb, int j_fin, int pu, int curve)
     {
-        double distance = (double)pu - Module1.evaluate_pol(ddr, xx_inv_t, j_deb, j_fin, curve);
+        double distance = pu - Module1.evaluate_pol(ddr, xx_inv_t, j_deb, j_fin, curve);
         double slope = -Module1.evaluate_pol_prim(ddr, xx_inv_t, j_deb, j_fin, curve);
         if (curve == 0)
         {
-            double powerTangentHeight = distance - (xx_inv_t - (double)Lj) * slope;
+            double powerTangentHeight = distance - (xx_inv_t - Lj) * slope;
             return distance * distance / (Math.Sqrt(focale * focale * slope * slope + powerTangentHeight * powerTangentHeight) * yd1);
         }
-        double tangentHeight = distance - (xx_inv_t - (double)Lj) * slope;
+        double tangentHeight = distance - (xx_inv_t - Lj) * slope;
         return distance * distance / (Math.Sqrt(focale * focale * slope * slope + tangentHeight * tangentHeight) * yd1);
     }
 
@@ -837,15 +837,15 @@ internal partial class Module1
     /// </summary>
     internal static float kernelBicubic(float x)
     {
-        if ((double)Math.Abs(x) < 1.0)
+        if (Math.Abs(x) < 1.0)
         {
-            return (float)(Math.Pow((double)Math.Abs(x), 3.0) - Math.Pow((double)Math.Abs(x), 2.0) * 2.0 + 1.0);
+            return (float)(Math.Pow(Math.Abs(x), 3.0) - Math.Pow(Math.Abs(x), 2.0) * 2.0 + 1.0);
         }
-        if ((double)Math.Abs(x) < 2.0)
+        if (Math.Abs(x) < 2.0)
         {
-            double negativeCube = Math.Pow((double)Math.Abs(x), 3.0) * -1.0;
+            double negativeCube = Math.Pow(Math.Abs(x), 3.0) * -1.0;
             // Subtracting −5·|x|² and −4 adds them, which gives the outer-lobe polynomial above.
-            return (float)(negativeCube - Math.Pow((double)Math.Abs(x), 2.0) * -5.0 - (double)Math.Abs(x) * 8.0 - -4.0);
+            return (float)(negativeCube - Math.Pow(Math.Abs(x), 2.0) * -5.0 - Math.Abs(x) * 8.0 - -4.0);
         }
         return 0f;
     }
