@@ -643,10 +643,8 @@ namespace BookCorrection
 						// file is skipped and the loop goes on.
 						if(File.Exists(transfertOut))
 						  {
-						  	string question;
-						  	question= "File " + transfertOut+" already exists.\nDo you want to replace it?";
-						  	string title;
-						  	title="Save Images";
+						  	string question= "File " + transfertOut+" already exists.\nDo you want to replace it?";
+						  	string title="Save Images";
 
 						  	MessageBoxButtons boutons=MessageBoxButtons.YesNo;
 						  	if(MessageBox.Show(this, question, title, boutons )== DialogResult.Yes )
@@ -797,16 +795,15 @@ namespace BookCorrection
 		{
 			
 			
-			string whatPro;
-			whatPro=  myDocDirectory +@"\"+ nameOut;
+			string outputPath=  myDocDirectory +@"\"+ nameOut;
 			
 			// list out
 			checkListBoxOut.BeginUpdate();
 			
 		    // An output name is added only once, and only when its file exists in myDocDirectory;
 		    // it is added checked.
-		    if(!checkListBoxOut.Items.Contains(nameOut)&&File.Exists(whatPro))
-		    	if(File.Exists(whatPro))
+		    if(!checkListBoxOut.Items.Contains(nameOut)&&File.Exists(outputPath))
+		    	if(File.Exists(outputPath))
 		    	{
 		    		checkListBoxOut.Items.Add(nameOut,true);
 		   }
@@ -817,17 +814,15 @@ namespace BookCorrection
         private void updateListOutLR(string nameOutLeft,string nameOutRight)
 		{
             
-			string whatPro;
-			whatPro=  myDocDirectory + @"\" +nameOutLeft;
-			string whatPro2;
-			whatPro2=  myDocDirectory +@"\"+ nameOutRight;
+			string outputPathLeft=  myDocDirectory + @"\" +nameOutLeft;
+			string outputPathRight=  myDocDirectory +@"\"+ nameOutRight;
 			
 			// list out
 			checkListBoxOut.BeginUpdate();
 		    // A split pair is added only if both files exist, and only the left name is tested for
 		    // duplicates, so both names enter the list together or neither does.
-		    if(!checkListBoxOut.Items.Contains(nameOutLeft)&&File.Exists(whatPro)&&File.Exists(whatPro2))
-		    	if(File.Exists(whatPro)&&File.Exists(whatPro2))
+		    if(!checkListBoxOut.Items.Contains(nameOutLeft)&&File.Exists(outputPathLeft)&&File.Exists(outputPathRight))
+		    	if(File.Exists(outputPathLeft)&&File.Exists(outputPathRight))
 		    	{
 		    		checkListBoxOut.Items.Add(nameOutLeft,true);
 		    		checkListBoxOut.Items.Add(nameOutRight,true);

@@ -57,17 +57,13 @@ namespace BookCorrection
             // The size mode is set before typeP so the redraw uses the new mode. The rules flag
             // passed along is the inverse of the toolbar button's state.
             this.scalablePictureBoxIn.PictureBox.SizeMode = PictureBoxSizeMode.Zoom;
-            Boolean rulesUnchecked;
-            rulesUnchecked = (!this.toolStripRules.Checked);
-            scalablePictureBoxIn.typeP(project, rulesUnchecked);		
+            scalablePictureBoxIn.typeP(project, !this.toolStripRules.Checked);		
         }
         private void normalToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // This matches the zoom handler but with the image drawn at its natural size.
             this.scalablePictureBoxIn.PictureBox.SizeMode = PictureBoxSizeMode.Normal;
-            Boolean rulesUnchecked;
-            rulesUnchecked = (!this.toolStripRules.Checked);
-            scalablePictureBoxIn.typeP(project, rulesUnchecked);				
+            scalablePictureBoxIn.typeP(project, !this.toolStripRules.Checked);				
         }
 		
 		void aboutToolStripMenuItem_Click(object sender, EventArgs e)
@@ -340,23 +336,19 @@ namespace BookCorrection
         {
             // The menu is shown only if it is not already open, so moving the mouse back in does
             // not move an open menu.
-            if ((!this.contextMenuStripInSmall.Visible))
+            if (!this.contextMenuStripInSmall.Visible)
             {
                 this.contextMenuStripInSmall.Visible = true;
-                System.Drawing.Point cp;
-                cp = (Control.MousePosition);
-                this.contextMenuStripInSmall.Location = cp;
+                this.contextMenuStripInSmall.Location = Control.MousePosition;
             }
         }
 
         private void pictureBox_MouseEnter(object sender, EventArgs e)
         {
-            if ((!this.contextMenuStripOutSmall.Visible))
+            if (!this.contextMenuStripOutSmall.Visible)
             {
                 this.contextMenuStripOutSmall.Visible = true;
-                System.Drawing.Point cp;
-                cp = (Control.MousePosition);
-                this.contextMenuStripOutSmall.Location = cp;
+                this.contextMenuStripOutSmall.Location = Control.MousePosition;
             }
         }
 		
@@ -921,35 +913,27 @@ namespace BookCorrection
 
         private void mouseClickPictureDin(object sender, MouseEventArgs e)
         {
-            System.Drawing.Point cp;
-            cp = (Control.MousePosition);
-            this.contextMenuStripInSmall.Show(cp);
+            this.contextMenuStripInSmall.Show(Control.MousePosition);
         }
 
         private void mouseClickPictureBox(object sender, MouseEventArgs e)
         {
 
-            System.Drawing.Point cp;
-            cp = (Control.MousePosition);
-            this.contextMenuStripOutSmall.Show(cp);
+            this.contextMenuStripOutSmall.Show(Control.MousePosition);
         }
 
         private void toolStripMenuItemFind_Click(object sender, EventArgs e)
         {
-            Boolean val;
             // Both chapter items flip together from the menu item's state, and bool_hyperlink
             // follows the new value.
-            val = (!this.findChaptersToolStripMenuItem.Checked);
-            this.bool_hyperlink = val;
-            this.findChaptersToolStripMenuItem.Checked = val;
+            this.bool_hyperlink = !this.findChaptersToolStripMenuItem.Checked;
+            this.findChaptersToolStripMenuItem.Checked = this.bool_hyperlink;
             this.toolStripMenuItemFind.Checked = this.bool_hyperlink;
         }
         private void findChaptersToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Boolean val;
-            val = (!this.findChaptersToolStripMenuItem.Checked);
-            this.bool_hyperlink = val;
-            this.findChaptersToolStripMenuItem.Checked = val;
+            this.bool_hyperlink = !this.findChaptersToolStripMenuItem.Checked;
+            this.findChaptersToolStripMenuItem.Checked = this.bool_hyperlink;
             this.toolStripMenuItemFind.Checked = this.bool_hyperlink;
         }
 
