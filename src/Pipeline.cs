@@ -72,6 +72,14 @@ internal unsafe partial class Module1
             y = rows - 1;
             while (y >= 0 && px[(y * columns + x) * 4 + 2] < 128) y--;
             bottom[x] = y >= 0 && y > top[x] ? y : -1;
+        }
+        // On a tilted page's side edges the first edge row climbs many rows a column: those rows
+        // are no border rows.
+        double[] topRows = (double[])top.Clone(), bottomRows = (double[])bottom.Clone();
+        for (int x = 0; x < columns; x++)
+        {
+            if (Module1.OnSideEdge(topRows, x)) top[x] = -1;
+            if (Module1.OnSideEdge(bottomRows, x)) bottom[x] = -1;
             if (top[x] >= 0 && bottom[x] >= 0)
             {
                 if (snap->jDeb < 0) snap->jDeb = x;
@@ -136,6 +144,13 @@ internal unsafe partial class Module1
             Module1.FindPageBorders(snap);
             snap->skew = 1;
         }
+    }
+
+    /// <summary>Whether row x is more than two rows away from a neighbouring column's row.</summary>
+    private static bool OnSideEdge(double[] rows, int x)
+    {
+        return x > 0 && rows[x - 1] >= 0 && Math.Abs(rows[x] - rows[x - 1]) > 2
+            || x + 1 < rows.Length && rows[x + 1] >= 0 && Math.Abs(rows[x + 1] - rows[x]) > 2;
     }
 
     /// <summary>Puts the right page beside the left one in outLeft, for a book that is not split.</summary>

@@ -35,9 +35,10 @@ namespace BookCorrection.Tests
         /// <summary>
         /// A photo of a light page on a dark background: the page spans columns 80-720 of an
         /// 800x600 image; a book's top border dips 30 px towards the fold at column 400 and its
-        /// bottom border rises as much, with text lines that follow them; a document is flat.
+        /// bottom border rises as much, with text lines that follow them; a document is flat. A
+        /// tilt turns the photo by that many degrees (clockwise) about its centre.
         /// </summary>
-        internal static string MadePage(bool book, string name = null)
+        internal static string MadePage(bool book, string name = null, float tilt = 0)
         {
             Bitmap photo = new Bitmap(800, 600);
             using (Graphics g = Graphics.FromImage(photo))
@@ -57,10 +58,19 @@ namespace BookCorrection.Tests
                         photo.SetPixel(x, y + d, Color.FromArgb(40, 40, 40));
                 }
             }
+            Bitmap turned = new Bitmap(800, 600);
+            using (Graphics g = Graphics.FromImage(turned))
+            {
+                g.Clear(Color.FromArgb(30, 30, 30));
+                g.TranslateTransform(400, 300);
+                g.RotateTransform(tilt);
+                g.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
+                g.DrawImage(photo, -400, -300);
+            }
             string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             string path = Path.Combine(dir, (name ?? (book ? "book" : "doc")) + ".png");
-            photo.Save(path, System.Drawing.Imaging.ImageFormat.Png);
+            turned.Save(path, System.Drawing.Imaging.ImageFormat.Png);
             return path;
         }
 

@@ -16,8 +16,11 @@ namespace BookCorrection.Tests
             foreach (string old in Directory.GetFiles(dir, "*_flat*.jpg")) File.Delete(old);
             // A run leaves the inputs unchecked: check them again, as a user does.
             form.Call("selectAllToolStripMenuItem_Click", form, EventArgs.Empty);
+            // An error message is answered, so that a run that fails ends.
+            Timer answers = Helpers.AnswerDialogs(null, "OK");
             form.Call("buttonUnfold_Click", form, EventArgs.Empty);
             form.Wait("backgroundWorker");
+            answers.Stop();
             return form.Field<CheckedListBox>("checkListBoxOut").Items.Cast<object>().Select(o => Path.Combine(dir, o.ToString())).ToArray();
         }
 
@@ -41,16 +44,20 @@ namespace BookCorrection.Tests
                 return new Bitmap(stream);
         }
 
-        [Fact]
-        public void UnfoldSplitsABookIntoTwoPagesWithStraightLines()
+        [Theory]
+        [InlineData(0)]
+        [InlineData(2)]
+        [InlineData(-2)]
+        public void UnfoldSplitsABookIntoTwoPagesWithStraightLines(float tilt)
         {
-            Form1 form = Helpers.Opened(3, Helpers.MadePage(true));
+            Form1 form = Helpers.Opened(3, Helpers.MadePage(true, null, tilt));
             string[] outputs = Unfold(form);
             Assert.Equal(new[] { "book_flat_1.jpg", "book_flat_2.jpg" }, outputs.Select(Path.GetFileName));
             Assert.True(form.Field<bool>("bool_save"));
             foreach (string output in outputs)
             {
                 Bitmap page = Load(output);
+                Assert.InRange(page.Width, 450, 700);
                 List<double> left = Lines(page, page.Width / 5), right = Lines(page, page.Width * 4 / 5);
                 Assert.True(left.Count >= 12);
                 Assert.Equal(left.Count, right.Count);
