@@ -79,7 +79,7 @@ namespace BookCorrection
                     for (int i = 0; i < 7; i++) curves[k][i] = tables[k][i];
                 }
                 ScalablePictureBox.WriteSnp(Path.Combine(myDocDirectory, Path.GetFileNameWithoutExtension(fileName) + ".snp"),
-                    project, snap->jDeb, snap->jFin, snap->columns, snap->fold, curves);
+                    project, snap->jDeb, snap->jFin, snap->columns, snap->fold, curves, snap->rows, snap->angle);
             }
             finally
             {

@@ -17,10 +17,12 @@ namespace QAlbum
         private double zoom = 1.0;
         private int project;
         private bool rule;
-        /// <summary>What the .snp file holds: project, page span, width, fold and the four border
-        /// curves (top and bottom of the left or only page, then of the right page).</summary>
-        private int snpProject, jDeb, jFin, columns, fold;
+        /// <summary>What the .snp file holds: project, page span, width, fold, the four border
+        /// curves (top and bottom of the left or only page, then of the right page), and the
+        /// height and angle of the source as skew correction turned it.</summary>
+        private int snpProject, jDeb, jFin, columns, fold, rows;
         private double[][] curves;
+        private double angle;
 
         public ScalablePictureBox()
         {
@@ -90,6 +92,8 @@ namespace QAlbum
                 int[] head = lines.Take(4).SelectMany(l => l.Split(' ')).Select(v => int.Parse(v, CultureInfo.InvariantCulture)).ToArray();
                 snpProject = head[0]; jDeb = head[1]; jFin = head[2]; columns = head[3]; fold = head[4];
                 curves = lines.Skip(4).Take(4).Select(l => l.Split(' ').Select(v => double.Parse(v, CultureInfo.InvariantCulture)).ToArray()).ToArray();
+                rows = int.Parse(lines[8].Split(' ')[0], CultureInfo.InvariantCulture);
+                angle = double.Parse(lines[8].Split(' ')[1], CultureInfo.InvariantCulture);
             }
             pictureBox.Invalidate();
         }
@@ -98,10 +102,10 @@ namespace QAlbum
         public void getPRM(string path)
         {
             if (curves != null)
-                WriteSnp(path, snpProject, jDeb, jFin, columns, fold, curves);
+                WriteSnp(path, snpProject, jDeb, jFin, columns, fold, curves, rows, angle);
         }
 
-        internal static void WriteSnp(string path, int project, int jDeb, int jFin, int columns, int fold, double[][] curves)
+        internal static void WriteSnp(string path, int project, int jDeb, int jFin, int columns, int fold, double[][] curves, int rows, double angle)
         {
             using (StreamWriter writer = new StreamWriter(path))
             {
@@ -111,6 +115,7 @@ namespace QAlbum
                 writer.WriteLine(fold);
                 foreach (double[] curve in curves)
                     writer.WriteLine(string.Join(" ", curve.Select(v => v.ToString("R", CultureInfo.InvariantCulture))));
+                writer.WriteLine(rows + " " + angle.ToString("R", CultureInfo.InvariantCulture));
             }
         }
 
@@ -131,6 +136,11 @@ namespace QAlbum
             if (!rule || curves == null || pictureBox.Image == null)
                 return;
             float scale = (float)pictureBox.Width / pictureBox.Image.Width;
+            // Skew correction turned the source about its centre, into a larger frame: turn the
+            // borders back onto the picture shown.
+            e.Graphics.TranslateTransform(pictureBox.Image.Width * scale / 2, pictureBox.Image.Height * scale / 2);
+            e.Graphics.RotateTransform((float)-angle);
+            e.Graphics.TranslateTransform(-columns * scale / 2, -rows * scale / 2);
             using (Pen pen = new Pen(Color.Red, 2))
             {
                 for (int k = 0; k < (snpProject == 3 ? 4 : 2); k++)
